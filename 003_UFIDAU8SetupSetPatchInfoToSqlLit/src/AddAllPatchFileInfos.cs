@@ -974,7 +974,7 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
             // Matching is a case-insensitive substring search in this comma-joined string, not a
             // comparison against whole entries. For example, "zh-CN.resources" matches, and an
             // empty name always matches.
-            string m_NotFileArray = "Resources.en-US.resources,Resources.zh-CN.resources,Resources.zh-TW.resources,Peldavik.Uap.Oba.U8.Plugins.en-US.resources,Peldavik.Uap.Oba.U8.Pluginsja-JP.resources,Peldavik.Uap.Oba.U8.Plugins.zh-CN.resources,Peldavik.Uap.Oba.U8.Plugins.zh-TW.resources";
+            string m_NotFileArray = "Resources.en-US.resources,Resources.zh-CN.resources,Resources.zh-TW.resources,Peldavik.Uap.Oba.U8.Plugins.en-US.resources,Peldavik.Uap.Oba.U8.Plugins.ja-JP.resources,Peldavik.Uap.Oba.U8.Plugins.zh-CN.resources,Peldavik.Uap.Oba.U8.Plugins.zh-TW.resources";
             if (m_NotFileArray.ToLower().Contains(m_filename.ToLower()))
             {
                 m_isNotAdd = true;
