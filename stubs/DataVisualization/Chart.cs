@@ -40,8 +40,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
         }
 
-        public void SaveImage(string imageFileName, ChartImageFormat format) =>
-            SaveImage(imageFileName, format == ChartImageFormat.Jpeg ? ImageFormat.Jpeg : format == ChartImageFormat.Bmp ? ImageFormat.Bmp : ImageFormat.Png);
+        public void SaveImage(string imageFileName, ChartImageFormat format) => SaveImage(imageFileName, ImageFormat.Png);
 
         void Draw(Graphics g, Rectangle r)
         {

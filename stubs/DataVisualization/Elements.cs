@@ -13,7 +13,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum ChartDashStyle { Solid }
     public enum ChartValueType { Auto, String }
     public enum LightStyle { Simplistic, Realistic }
-    public enum ChartImageFormat { Png, Jpeg, Bmp }
+    public enum ChartImageFormat { Png }
 
     public class ChartElementCollection<T> : Collection<T>
     {
@@ -59,10 +59,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public bool Enabled { get; set; } = true;
         public double Interval { get; set; }
-        public Color LineColor { get; set; } = Color.Black;
     }
 
-    public class TickMark : Grid { }
+    public class TickMark : Grid
+    {
+        public Color LineColor { get; set; } = Color.Black;
+    }
 
     public class LabelStyle
     {
