@@ -457,7 +457,7 @@ namespace selsaro.ElveTor.security.CommonLib
 			theRow["CorporateAffiliation"] = GetProperty(userSearchResult, "extensionAttribute12");
 			theRow["DateCreated"] = GetProperty(userSearchResult, "whenCreated");
 			theRow["DateLastModified"] = GetProperty(userSearchResult, "whenChanged");
-			theRow["DateOfExpiry"] = GetProperty(userSearchResult, "extensionAttribute12");
+			theRow["DateOfExpiry"] = GetProperty(userSearchResult, "extensionAttribute13");
 			theRow["AccountIsActive"] = IsAccountActive(Convert.ToInt32(GetProperty(userSearchResult, "userAccountControl")));
 
 			return theRow;
@@ -475,7 +475,7 @@ namespace selsaro.ElveTor.security.CommonLib
 			DirectorySearcher mySearcher = new DirectorySearcher();
         
 			mySearcher.SearchRoot = oDE;
-			mySearcher.Filter = "((objectClass=user))";
+			mySearcher.Filter = "(objectClass=user)";
 
 			SearchResultCollection collection = mySearcher.FindAll();
 			System.Data.DataTable theTable = theDataSet.Tables.Add("Users");

@@ -13,14 +13,14 @@ namespace selsaro.ElveTor.security.CommonLib
 
         #region 接口函数实现
 
-        public UFIDA.U8.Framework.LoginPlugInterface.LoginResult isUserValid(string UserId, string PWD)
+        public LoginResult isUserValid(string UserId, string PWD)
         {
             if (UserId.ToUpper() == "ASUSER" || UserId.ToUpper() == "WORKFLOWSERVICES")
             {
-                return UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_OK;
+                return LoginResult.LOGIN_OK;
             }
 
-            UFIDA.U8.Framework.LoginPlugInterface.LoginResult r;
+            LoginResult r;
             selsaro.ElveTor.securityAndCreditIdentity.IMethodBindInvoker methodInvoke = new selsaro.ElveTor.securityAndCreditIdentity.ComMethodBindInvoker();
 
             Object seamoonKeysMgr;
@@ -30,7 +30,7 @@ namespace selsaro.ElveTor.security.CommonLib
             }
             catch
             {
-                return UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_FILE_DOESNT_EXIST;
+                return LoginResult.LOGIN_FILE_DOESNT_EXIST;
             }
 
             object[] args = new object[2] { UserId, PWD };
@@ -43,38 +43,38 @@ namespace selsaro.ElveTor.security.CommonLib
             switch (System.Convert.ToInt16(o))
             {
                 case -2:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_ERROR_UNKNOWN;
+                    r = LoginResult.LOGIN_ERROR_UNKNOWN;
                     break;
                 case -1:
                     //UserID 不存在
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_USER_DOESNT_EXIST;
+                    r = LoginResult.LOGIN_USER_DOESNT_EXIST;
                     break;
                 case 0:
                     //密码错误
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_USER_PASSWORD_WRONG;
+                    r = LoginResult.LOGIN_USER_PASSWORD_WRONG;
                     break;
                 case 1:
                     //用户信任
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_OK;
+                    r = LoginResult.LOGIN_OK;
                     break;
                 case 2:
                     //账户锁定
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_USER_ACCOUNT_LOCKED;
+                    r = LoginResult.LOGIN_USER_ACCOUNT_LOCKED;
                     break;
                 case 3:
                     //账户失效
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_USER_ACCOUNT_INACTIVE;
+                    r = LoginResult.LOGIN_USER_ACCOUNT_INACTIVE;
                     break;
                 case 4:
                     //序列号未绑定
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_USER_UNBIND_SN;
+                    r = LoginResult.LOGIN_USER_UNBIND_SN;
                     break;
                 case 5:
                     //序列号不符
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_USER_SN_WRONG;
+                    r = LoginResult.LOGIN_USER_SN_WRONG;
                     break;
                 default:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.LoginResult.LOGIN_ERROR_UNKNOWN;
+                    r = LoginResult.LOGIN_ERROR_UNKNOWN;
                     break;
             }
 
@@ -82,9 +82,9 @@ namespace selsaro.ElveTor.security.CommonLib
 
         }
 
-        public UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult ChangeUserPassword(string UserId, string NewPassword, string OldPassword)
+        public ChangePwdResult ChangeUserPassword(string UserId, string NewPassword, string OldPassword)
         {
-            UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult r;
+            ChangePwdResult r;
 
             selsaro.ElveTor.securityAndCreditIdentity.IMethodBindInvoker methodInvoke = new selsaro.ElveTor.securityAndCreditIdentity.ComMethodBindInvoker();
 
@@ -98,22 +98,22 @@ namespace selsaro.ElveTor.security.CommonLib
             switch (Convert.ToInt16(o))
             {
                 case -1:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult.CHANGEPWD_USER_DOESNT_EXIST;
+                    r = ChangePwdResult.CHANGEPWD_USER_DOESNT_EXIST;
                     break;
                 case 0:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult.CHANGEPWD_USER_PASSWORD_WRONG;
+                    r = ChangePwdResult.CHANGEPWD_USER_PASSWORD_WRONG;
                     break;
                 case 1:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult.CHANGEPWD_OK;
+                    r = ChangePwdResult.CHANGEPWD_OK;
                     break;
                 case 2:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult.CHANGEPWD_USER_PASSWORD_UNCHANGED;
+                    r = ChangePwdResult.CHANGEPWD_USER_PASSWORD_UNCHANGED;
                     break;
                 case -2:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult.CHANGEPWD_ERROR_UNKNOWN;
+                    r = ChangePwdResult.CHANGEPWD_ERROR_UNKNOWN;
                     break;
                 default:
-                    r = UFIDA.U8.Framework.LoginPlugInterface.ChangePwdResult.CHANGEPWD_ERROR_UNKNOWN;
+                    r = ChangePwdResult.CHANGEPWD_ERROR_UNKNOWN;
                     break;
             }
 
