@@ -8,8 +8,6 @@ using System.Data.Sql;
 using System.Threading;
 using System.IO;
 using SkinTools.Forms;
-using PublicMethods;
-using Common;
 using netQuery;
 using System.Windows.Forms.DataVisualization.Charting;
 

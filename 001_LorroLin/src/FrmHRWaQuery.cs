@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using SkinTools.Forms;
 using SkinTools;
-using MiniQuery;
 
 namespace LorroLin
 {
@@ -166,11 +165,11 @@ namespace LorroLin
         }
         private void ShowResult()
         {
-            SqlHelper.StopTrace(MiniQuery.LoginAccinfo._connection);
+            SqlHelper.StopTrace(LoginAccinfo._connection);
             // The procedure script is run before every query, and the finally block drops
             // CP_LorroLin_HrWaWm again. The stored procedure therefore exists only while one query
             // is running, and this call must come before the SqlCommand below.
-            SqlHelper.ExecPro(@"Sql/HRWAWM.sql", MiniQuery.LoginAccinfo._connection);
+            SqlHelper.ExecPro(@"Sql/HRWAWM.sql", LoginAccinfo._connection);
             if (rdbUserdef.Checked)
             {
                 if (cbbStartDate.Text.Trim().Length == 0 || cbbEndDate.Text.Trim().Length == 0)
@@ -197,14 +196,14 @@ namespace LorroLin
                 // handed to SqlConnection, so the stored value must always carry that prefix, and
                 // a shorter string throws here. That exception is caught below and only sets
                 // QueryFlag to false.
-                using (SqlConnection con = new SqlConnection(MiniQuery.LoginAccinfo._connection.Substring(18, MiniQuery.LoginAccinfo._connection.Length - 18)))
+                using (SqlConnection con = new SqlConnection(LoginAccinfo._connection.Substring(18, LoginAccinfo._connection.Length - 18)))
                 {
                     SqlCommand cmd = new SqlCommand("CP_LorroLin_HrWaWm", con);
                     cmd.CommandType = CommandType.StoredProcedure;
                     // A timeout of 0 means the command waits without limit, so a slow procedure
                     // blocks the UI thread for as long as it runs.
                     cmd.CommandTimeout = 0;
-                    cmd.Parameters.Add("@QueryYear", SqlDbType.Int).Value = MiniQuery.LoginAccinfo._iyear;
+                    cmd.Parameters.Add("@QueryYear", SqlDbType.Int).Value = LoginAccinfo._iyear;
                     // Exactly one of the three flags is expected to be true. The procedure decides
                     // from them which of the month, season or start/end values to use. The values
                     // for the unchecked modes are empty strings.
@@ -316,7 +315,7 @@ namespace LorroLin
             finally
             {
                 getUseLogs accLogs = new getUseLogs();
-                accLogs.WriteToolsLoginlog(Common.ToolsLogURL + "/InsertBQ_GetUseLogs", MiniQuery.LoginAccinfo._barCode, MiniQuery.LoginAccinfo._serviceCode, "薪酬福利分析", QueryFlag);
+                accLogs.WriteToolsLoginlog(Common.ToolsLogURL + "/InsertBQ_GetUseLogs", LoginAccinfo._barCode, LoginAccinfo._serviceCode, "薪酬福利分析", QueryFlag);
                 // Only the threaded path changed the button caption, so only that path restores
                 // it. isFirstQuery is cleared in the try block only after the first successful
                 // query.
@@ -325,10 +324,10 @@ namespace LorroLin
                     btnQuery.Text = "查询";
                     btnQuery.ForeColor = Color.Black;
                 }
-                SqlHelper.StopTrace(MiniQuery.LoginAccinfo._connection);
+                SqlHelper.StopTrace(LoginAccinfo._connection);
                 // This always runs, even after a failed query, so the temporary procedure created
                 // from Sql/HRWAWM.sql does not stay in the database between queries.
-                SqlHelper.delCreateObjects(MiniQuery.LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_HrWaWm') Drop  Procedure CP_LorroLin_HrWaWm  ");
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_HrWaWm') Drop  Procedure CP_LorroLin_HrWaWm  ");
             }
         }
 
@@ -557,7 +556,7 @@ namespace LorroLin
             }
             if (frmhr==null || frmhr.IsDisposed)
             {
-                frmhr = new FrmHr(frmMainN, MiniQuery.LoginAccinfo._connection, FrmMainpanelm);
+                frmhr = new FrmHr(frmMainN, LoginAccinfo._connection, FrmMainpanelm);
                 frmhr.Dock = DockStyle.Fill;
                 frmhr.TopLevel = false;
                 frmhr.FormBorderStyle = FormBorderStyle.None;
@@ -572,7 +571,7 @@ namespace LorroLin
 
         private void FrmHRWaQuery_Load(object sender, EventArgs e)
         {
-            lbYear.Text = "年度：" + MiniQuery.LoginAccinfo._iyear;
+            lbYear.Text = "年度：" + LoginAccinfo._iyear;
             lbPrompt.Visible = false;
             btnExportPic.Visible = false;
 
@@ -667,7 +666,7 @@ namespace LorroLin
             LoadcmbValue(cbbInsuranceSum, Sqlstring);
             int queryYear;
             // If _iyear is not numeric, queryYear stays 0 and the category list comes back empty.
-            int.TryParse(MiniQuery.LoginAccinfo._iyear, out queryYear);
+            int.TryParse(LoginAccinfo._iyear, out queryYear);
             // Lists the payroll categories for the login year, excluding category '000'. Each item
             // is the category number followed by its name in parentheses, which is the format the
             // Substring(0, 3) calls depend on.
@@ -679,7 +678,7 @@ namespace LorroLin
             lblist.Items.Clear();
             try
             {
-                DataTable dtlist = SqlHelper.QueryTable(MiniQuery.LoginAccinfo._connection, txtsql);
+                DataTable dtlist = SqlHelper.QueryTable(LoginAccinfo._connection, txtsql);
                 if (dtlist != null)
                 {
                     for (int i = 0; i <= dtlist.Rows.Count - 1; i++)
@@ -700,7 +699,7 @@ namespace LorroLin
             cmbValue.Items.Clear();
             try
             {
-                DataTable dtlist = SqlHelper.QueryTable(MiniQuery.LoginAccinfo._connection, txtsql);
+                DataTable dtlist = SqlHelper.QueryTable(LoginAccinfo._connection, txtsql);
                 if (dtlist != null)
                 {
                     for (int i = 0; i <= dtlist.Rows.Count - 1; i++)

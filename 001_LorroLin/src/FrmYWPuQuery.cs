@@ -31,7 +31,7 @@ namespace LorroLin
         private bool isFirstQuery = true;
         private Panel plLine2;
         private Panel plLine1;
-        private SButtonPic HRReturn;
+        private sButtonPic HRReturn;
         private Panel plOne;
         private sLabelPic lpOrderNum;
         private sLabelPic lpOrderCounts;
