@@ -20,31 +20,6 @@ namespace Tests
             Directory.CreateDirectory(dir);
         }
 
-        /// <summary>Runs f while closing every message box it shows; returns the texts shown.</summary>
-        static List<string> Dismissing(Action f)
-        {
-            var shown = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (FrmMsgbox box in Application.OpenForms.OfType<FrmMsgbox>().Where(b => b.Visible).ToList())
-                    {
-                        shown.Add(string.Join(" ", Labels(box)));
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                f();
-            }
-            return shown;
-        }
-
-        static IEnumerable<string> Labels(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => x is Label ? new[] { x.Text } : Labels(x));
-        }
-
         [Fact]
         public void AccountSettingsRoundTripThroughTheFormsSettingsFile()
         {
@@ -71,20 +46,20 @@ namespace Tests
             LoginAccinfo._custAuthWay = 0;
             Common._ServerTime = DateTime.Today;
             Common._SPSTime = DateTime.Today.AddDays(-1);
-            List<string> shown = Dismissing(() => ok = QueryRight.checkSPS());
+            List<string> shown = Lorro.Dismissing(() => ok = QueryRight.checkSPS());
             Assert.False(ok);
             Assert.Contains(shown, t => t.Contains("SPS"));
 
             // Neither date fetched: the service's refusal and a failed server date must not add up to a pass.
             Common._SPSTime = Common._ServerTime = new DateTime(2000, 1, 1);
-            Dismissing(() => ok = QueryRight.checkSPS());
+            Lorro.Dismissing(() => ok = QueryRight.checkSPS());
             Assert.False(ok);
 
             try
             {
                 LoginAccinfo._custAuthWay = 1;
                 Common._SPSTime = DateTime.Today.AddYears(1);
-                Dismissing(() => ok = QueryRight.checkSPS());
+                Lorro.Dismissing(() => ok = QueryRight.checkSPS());
                 Assert.False(ok);
             }
             finally
@@ -102,7 +77,7 @@ namespace Tests
             bool ok = true;
             foreach (string file in new[] { junk, plain, Path.Combine(dir, "missing.aa") })
             {
-                List<string> shown = Dismissing(() => ok = QueryRight.checkFileValid(file));
+                List<string> shown = Lorro.Dismissing(() => ok = QueryRight.checkFileValid(file));
                 Assert.False(ok);
                 Assert.Contains(shown, t => t.Contains("离线文件无效"));
             }
