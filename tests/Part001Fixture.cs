@@ -18,7 +18,11 @@ namespace Tests
     public static class Lorro
     {
         static readonly string data = Path.Combine(Path.GetTempPath(), "lorro-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
-        static IDisposable sql, web;
+        static SqlServer.Server sql;
+        static IDisposable web;
+
+        /// <summary>What the SQL Server stand-in has received so far (batches and procedure calls).</summary>
+        public static List<string> SqlTrace { get { Servers(); return sql.Trace; } }
 
         /// <summary>
         /// The screens find UserSet.xml and the xml templates in Application.StartupPath, which in

@@ -24,6 +24,8 @@ namespace SqlServer
         /// <summary>The port listened on (the one given, or the one chosen when 0 was given).</summary>
         public int Port { get; }
         public string DataDir { get; }
+        /// <summary>Every batch and procedure call received, in order, as a server trace shows them.</summary>
+        public readonly List<string> Trace = new List<string>();
 
         Server(int port, string dataDir)
         {

@@ -166,6 +166,7 @@ namespace SqlServer
         /// <summary>Runs each statement of a batch on SQLite; stops at the first error.</summary>
         void Batch(string sql, Dictionary<string, object> args, byte doneToken)
         {
+            lock (server.Trace) server.Trace.Add(sql);
             foreach (string statement in TSql.Split(sql))
             {
                 try { Statement(statement, args, doneToken); }
@@ -230,6 +231,7 @@ namespace SqlServer
             string bare = Regex.Replace(proc, @"^(\[?(sys|dbo)\]?\.)|[\[\]]", "");
             if (!bare.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
+                lock (server.Trace) server.Trace.Add("exec " + bare);
                 Error(new SqlError(2812, "Could not find stored procedure '" + bare + "'."));
                 Done(DONEPROC, ERROR, 0);
                 return;
