@@ -715,7 +715,7 @@ namespace LorroLin
             if (frmfeedback == null || frmfeedback.IsDisposed)
             {
                 frmfeedback = new FrmFeedback(this, panelm, lbMain, pic1,
-                    lbHR.Left, lbCW.Left, lbYW.Left, lbTools.Left);
+                    lbHR.Left, lbYW.Left, lbCW.Left, lbTools.Left);
                 frmfeedback.Dock = DockStyle.Fill;
                 frmfeedback.TopLevel = false;
                 frmfeedback.FormBorderStyle = FormBorderStyle.None;
