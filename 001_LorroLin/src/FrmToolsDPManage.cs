@@ -395,7 +395,7 @@ namespace LorroLin
                 a.WriteToolsLoginlog(Common.ToolsLogURL + "/InsertBQ_GetUseLogs",LoginAccinfo._barCode,LoginAccinfo._serviceCode, "任务管理-" + wLogs, QueryFlag);
 
                 SqlHelper.StopTrace(LoginAccinfo._connection);
-                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CwGL') Drop  Procedure CP_LorroLin_CwGL  ");
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_DP_tManage') Drop  Procedure CP_DP_tManage  ");
             }
            
         }

@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using LorroLin;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>001's tools page (FrmTools) and its screens, built behind the licence check as FrmMainN builds them.</summary>
+    public class Part001ToolsTests
+    {
+        /// <summary>The tools page as FrmMainN.BtnToolsAnalysis_Click builds it once checkSPS has passed.</summary>
+        static FrmTools Tools(FrmMainN main)
+        {
+            Panel panel = Lorro.Field<Panel>(main, "panelm");
+            FrmTools tools = new FrmTools(main, LoginAccinfo._connection, panel);
+            tools.Dock = DockStyle.Fill;
+            tools.TopLevel = false;
+            tools.FormBorderStyle = FormBorderStyle.None;
+            panel.Controls.Add(tools);
+            tools.Show();
+            return tools;
+        }
+
+        /// <summary>Clicks a menu button and pumps messages until its worker thread has handed the opening back (or a second passed); returns the messages shown.</summary>
+        static List<string> Menu(FrmTools tools, string handler, Func<bool> done)
+        {
+            return Lorro.Dismissing(() =>
+            {
+                typeof(FrmTools).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tools, new object[] { tools, EventArgs.Empty });
+                for (int i = 0; i < 100 && !done(); i++) { Thread.Sleep(10); Application.DoEvents(); }
+            });
+        }
+
+        /// <summary>The screen a menu button opens in the main panel.</summary>
+        static T Open<T>(FrmMainN main, string handler) where T : Form
+        {
+            Panel panel = Lorro.Field<Panel>(main, "panelm");
+            Assert.Empty(Menu(Tools(main), handler, () => panel.Controls.OfType<T>().Any()));
+            return panel.Controls.OfType<T>().Single();
+        }
+
+        /// <summary>Runs the handlers; returns the messages shown and what the SQL Server stand-in received meanwhile.</summary>
+        static List<string> Run(Form screen, out List<string> sent, params string[] handlers)
+        {
+            int from = Lorro.SqlTrace.Count;
+            List<string> shown = handlers.SelectMany(h => Lorro.Click(screen, h)).ToList();
+            sent = Lorro.SqlTrace.Skip(from).ToList();
+            return shown;
+        }
+
+        [Fact]
+        public void EachToolOpensFromTheMenuAndItsBackButtonReturns()
+        {
+            var screens = new[] { ("BtnToolsFa_Click", typeof(FrmToolsFa)), ("BtnToolsIA_Click", typeof(FrmToolsIA)),
+                ("BtnToolsDPTask_Click", typeof(FrmToolsDPManage)), ("BtnToolsWaItems_Click", typeof(FrmToolsWaItems)),
+                ("BtnToolsTGoods_Click", typeof(FrmToolsGoods)), ("BtnQInspection_Click", typeof(FrmToolsQInspection)),
+                ("BtnToolsIASummary_Click", typeof(FrmToolsIASummary)), ("BtnToolsHandleMaxID_Click", typeof(FrmToolsHandeMaxID)),
+                ("BtnToolsHandleSpecialCharacters_Click", typeof(FrmToolsHandleSpecialCharacters)),
+                ("BtnToolsPrintWordTemplate_Click", typeof(FrmToolsPrintWordTemplate)) };
+            using (FrmMainN main = Lorro.Main())
+            {
+                Panel panel = Lorro.Field<Panel>(main, "panelm");
+                FrmTools tools = Tools(main);
+                foreach (var (handler, type) in screens)
+                {
+                    Func<Form> screen = () => panel.Controls.OfType<Form>().SingleOrDefault(f => f.GetType() == type);
+                    Assert.Empty(Menu(tools, handler, () => screen() != null));
+                    Form opened = screen();
+                    Assert.True(opened != null && opened.Visible && panel.Controls.GetChildIndex(opened) == 0, type.Name);
+                    Lorro.Click(opened, "HRReturn_Click");
+                    Assert.True(opened.IsDisposed && tools.IsDisposed, type.Name);
+                    tools = panel.Controls.OfType<FrmTools>().Single();
+                    Assert.Equal(0, panel.Controls.GetChildIndex(tools));
+                }
+            }
+        }
+
+        [Fact]
+        public void ToolsOfModulesNotInUseAreRefusedWithTheirMessage()
+        {
+            Dictionary<string, string> old = Lorro.LoginAs("AccID", "002");
+            try
+            {
+                using (FrmMainN main = Lorro.Main())
+                {
+                    FrmTools tools = Tools(main);
+                    Label status = Lorro.Field<Label>(tools, "lbpgBarStatus");
+                    foreach (string handler in new[] { "BtnToolsCa_Click", "BtnToolsFa_Click", "BtnToolsIA_Click", "BtnQInspection_Click", "BtnToolsIASummary_Click" })
+                    {
+                        Assert.Contains("请先启用该模块", Assert.Single(Menu(tools, handler, () => status.Left == -200)));
+                        Assert.Equal(-200, status.Left);
+                    }
+                    Assert.Equal(new[] { tools }, Lorro.Field<Panel>(main, "panelm").Controls.OfType<Form>().Where(f => f.Name.StartsWith("FrmTools")));
+                }
+            }
+            finally
+            {
+                Lorro.LoginAs(old.SelectMany(kv => new[] { kv.Key, kv.Value }).ToArray());
+            }
+        }
+
+        [Fact]
+        public void CostCheckEndsInMonosMissingJetProvider()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                Panel panel = Lorro.Field<Panel>(main, "panelm");
+                FrmTools tools = Tools(main);
+                // The module right passes; the screen's constructor then reads tools.mdb, and Mono drops what BeginInvoke's callback throws.
+                Assert.Empty(Menu(tools, "BtnToolsCa_Click", () => false));
+                Assert.Empty(panel.Controls.OfType<FrmToolsCa>());
+                Assert.NotEqual(-200, Lorro.Field<Label>(tools, "lbpgBarStatus").Left);
+                TypeInitializationException e = Assert.Throws<TypeInitializationException>(() => new FrmToolsCa(main, panel, tools));
+                Assert.Equal("OleDb is not implemented.", Assert.IsType<NotImplementedException>(e.InnerException).Message);
+            }
+        }
+
+        [Fact]
+        public void FixedAssetCheckAndLedgerRecalculationReachTheirProcedures()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                FrmToolsFa fa = Open<FrmToolsFa>(main, "BtnToolsFa_Click");
+                List<string> sent, shown = Run(fa, out sent, "BtnCheck_Click", "BtnSTotal_Click");
+                Assert.Equal(2, shown.Count);
+                Assert.Contains("Could not find stored procedure 'CP_FA_CheckService'.", shown[0]);
+                Assert.Contains("Could not find stored procedure 'CP_FA_GetSumData'.", shown[1]);
+                Assert.Contains("exec CP_FA_CheckService", sent);
+                Assert.Contains(sent, s => s.Contains("Drop  Procedure CP_FA_GetSumData"));
+                Assert.False(Lorro.Field<Button>(fa, "BtnSRepair").Enabled);
+            }
+        }
+
+        [Fact]
+        public void InventoryYearFixReachesItsProcedure()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                List<string> sent, shown = Run(Open<FrmToolsIA>(main, "BtnToolsIA_Click"), out sent, "BtnHandle_Click");
+                Assert.Contains("Could not find stored procedure 'CP_IA_QueryLossYear'.", Assert.Single(shown));
+                Assert.Contains("exec CP_IA_QueryLossYear", sent);
+            }
+        }
+
+        [Fact]
+        public void InventoryLedgerRecalculationStopsAtItsSupportCheck()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                FrmToolsIASummary ia = Open<FrmToolsIASummary>(main, "BtnToolsIASummary_Click");
+                int from = Lorro.SqlTrace.Count;
+                // isSupportTools has no catch and the buttons call it outside their try: the error goes to the unhandled-exception handler.
+                foreach (string handler in new[] { "BtnQuery_Click", "BtnRepair_Click" })
+                {
+                    var e = Assert.Throws<TargetInvocationException>(() => Lorro.Click(ia, handler));
+                    Assert.Equal(2812, Assert.IsType<SqlException>(e.InnerException).Number);
+                }
+                List<string> sent = Lorro.SqlTrace.Skip(from).ToList();
+                Assert.Equal(2, sent.Count(s => s == "exec CP_ToolsIASummary"));
+                Assert.Equal(2, sent.Count(s => s.Contains("Drop  Procedure CP_ToolsIASummary")));
+                Assert.True(Lorro.Field<Button>(ia, "BtnRepair").Enabled);
+            }
+        }
+
+        [Fact]
+        public void BinCheckReachesItsProcedureAndRepairWaitsForIt()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                List<string> sent, shown = Run(Open<FrmToolsGoods>(main, "BtnToolsTGoods_Click"), out sent, "btnCheck_Click", "btnRepair_Click");
+                Assert.Equal(2, shown.Count);
+                Assert.Contains("Could not find stored procedure 'CP_ToolsGoods'.", shown[0]);
+                Assert.Contains("请先检测", shown[1]);
+                Assert.Single(sent, "exec CP_ToolsGoods");
+            }
+        }
+
+        [Fact]
+        public void TaskManagerReachesCP_DP_tManageAndDropsThatProcedure()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                FrmToolsDPManage dp = Open<FrmToolsDPManage>(main, "BtnToolsDPTask_Click");
+                List<string> sent, shown = Run(dp, out sent, "BtnQuery_Click", "btnClearAbnormal_Click", "BtnDelete_Click");
+                Assert.Equal(3, shown.Count);
+                Assert.All(shown.Take(2), s => Assert.Contains("Could not find stored procedure 'CP_DP_tManage'.", s));
+                Assert.Contains("请先选择需要删除的任务", shown[2]);
+                Assert.Equal(2, sent.Count(s => s == "exec CP_DP_tManage"));
+                Assert.Equal(2, sent.Count(s => s.Contains("Drop  Procedure CP_DP_tManage")));
+                Assert.DoesNotContain(sent, s => s.Contains("CP_LorroLin_CwGL"));
+            }
+        }
+    }
+}
