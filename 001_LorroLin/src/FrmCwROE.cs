@@ -1123,8 +1123,8 @@ namespace LorroLin
                     btnQuery.ForeColor = Color.Black;
                 }
                 SqlHelper.StopTrace(LoginAccinfo._connection);
-                // Drops the procedure named here, if it exists, after every query.
-                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CwGL') Drop  Procedure CP_LorroLin_CwGL  ");
+                // Drops the procedure this query called, if it exists, after every query.
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_ROE') Drop  Procedure CP_LorroLin_ROE  ");
             }
         }
         /// <summary>

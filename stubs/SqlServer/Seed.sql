@@ -46,6 +46,9 @@ insert into code values (2024, '1001', '库存现金', '资产', 1, 1, 0, 0), (2
 -- 55 detail accounts under 6602, so that a list can pass the screens' limit of 50.
 with recursive n(i) as (select 1 union all select i + 1 from n where i < 55)
   insert into code select 2024, '6602' || printf('%02d', i), '管理费用明细' || printf('%02d', i), '损益', 2, 1, 0, 0 from n;
+-- 30 first-grade cost accounts, so that the ratio screen's list (first grade only) can pass its limit of 50 too.
+with recursive n(i) as (select 1 union all select i + 1 from n where i < 30)
+  insert into code select 2024, '5' || printf('%03d', i), '成本中心' || printf('%02d', i), '成本', 1, 1, 0, 0 from n;
 insert into wa_account values ('000', '汇总工资类别', 2024), ('001', '正式人员', 2024), ('002', '临时人员', 2024), ('003', '退休人员', 2023);
 insert into WA_GZtblset values ('应发合计'), ('扣款合计'), ('实发合计'), ('基本工资'), ('岗位工资'), ('养老保险'), ('医疗保险'),
   ('住房公积金'), ('代扣税');
