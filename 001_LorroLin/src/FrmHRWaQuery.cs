@@ -262,7 +262,7 @@ namespace LorroLin
                     if (da.Tables[2] != null)
                     {
                         GetChatData(da.Tables[2], chatAvgSalary, "人均薪资上下年对比(单位：元)","Doughnut");
-                        if (da.Tables[1].Rows.Count == 0)
+                        if (da.Tables[2].Rows.Count == 0)
                         {
                             btnNoData3.Visible = true;
                             btnNoData3.BringToFront();

@@ -8,7 +8,6 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
-using System.Web;
 using System.Xml;
 
 namespace WebServices
@@ -214,7 +213,13 @@ namespace WebServices
             if (!ops.TryGetValue(name, out op)) { Reply(c, 404, "text/plain", "Unknown operation " + name); return; }
             NameValueCollection fields = c.Request.QueryString;
             if (c.Request.HttpMethod == "POST")
-                fields = HttpUtility.ParseQueryString(new StreamReader(c.Request.InputStream, Encoding.UTF8).ReadToEnd());
+            {
+                // Not System.Web's HttpUtility: under Mono it swaps the process's configuration system, and a host running
+                // this stand-in in-process (the tests) loses its own appSettings.
+                fields = new NameValueCollection();
+                foreach (string pair in new StreamReader(c.Request.InputStream, Encoding.UTF8).ReadToEnd().Split('&'))
+                    if (pair.Contains("=")) fields.Add(WebUtility.UrlDecode(pair.Substring(0, pair.IndexOf('='))), WebUtility.UrlDecode(pair.Substring(pair.IndexOf('=') + 1)));
+            }
             object result = op(fields.Count > 0 ? fields[0] : null);
             if (result == null) { Reply(c, 200, "text/plain", ""); return; }
             Reply(c, 200, w =>
