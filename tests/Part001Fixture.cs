@@ -30,6 +30,10 @@ namespace Tests
         /// </summary>
         static Lorro()
         {
+            // Under Mono, a web-service call made on a thread with the Windows Forms synchronization context now and
+            // then waits for its timeout: Mono's HttpWebRequest posts its completion to that (blocked) thread. The
+            // program does not rely on that context, so the tests keep it off their threads.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             string from = AppDomain.CurrentDomain.BaseDirectory, to = Application.StartupPath;
             if (Path.GetFullPath(from).TrimEnd('/') == Path.GetFullPath(to).TrimEnd('/')) return;
             if (Directory.Exists(Path.Combine(to, "xml"))) Directory.Delete(Path.Combine(to, "xml"), true);
@@ -51,7 +55,7 @@ namespace Tests
         {
             if (sql != null) return;
             sql = SqlServer.Server.Start(14330, Path.Combine(data, "sql"));
-            web = WebServices.Server.Start(8085, Path.Combine(data, "web"));
+            web = WebServices.Server.Start(8085, WebData);
         }
 
         /// <summary>Sets keys of the login stand-in's settings (LoginFramework.xml beside the program) and returns their old values.</summary>
@@ -70,11 +74,19 @@ namespace Tests
             return old;
         }
 
-        /// <summary>The main window as the program opens it: install root, stand-ins, its own login in Load; the release notes flag off.</summary>
+        /// <summary>The web-service stand-in's data folder.</summary>
+        public static string WebData { get { return Path.Combine(data, "web"); } }
+
+        /// <summary>
+        /// The main window as the program opens it: install root, stand-ins, Program.Main's start steps
+        /// (licence mode: no file, online; ERP version), its own login in Load; the release notes flag off.
+        /// </summary>
         public static FrmMainN Main(List<string> shown = null)
         {
             ErpRoot.Install();
             Servers();
+            checkMode.CheckLoginMode();
+            CheckVersion.CheckVersions();
             RWxml.SetAppSetting(Path.Combine(Application.StartupPath, "UserSet.xml"), "ToolsFOpen", "0");
             FrmMainN main = new FrmMainN();
             List<string> texts = Dismissing(() => { main.Show(); Application.DoEvents(); });

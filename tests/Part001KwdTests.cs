@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using LorroLin;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The knowledge-base page (FrmKWD) and its two screens, behind the licence check, against the web-service stand-in.</summary>
+    public class Part001KwdTests
+    {
+        /// <summary>The knowledge-base menu built as the main window builds it after the licence check.</summary>
+        internal static FrmKWD Menu(FrmMainN main)
+        {
+            Panel panelm = Lorro.Field<Panel>(main, "panelm");
+            var kwd = new FrmKWD(main, LoginAccinfo._connection, panelm) { Dock = DockStyle.Fill, TopLevel = false, FormBorderStyle = FormBorderStyle.None };
+            panelm.Controls.Add(kwd);
+            kwd.Show();
+            kwd.BringToFront();
+            return kwd;
+        }
+
+        /// <summary>Clicks a menu button and waits for the page it opens (the menu opens it from a worker thread through BeginInvoke).</summary>
+        internal static T Open<T>(FrmKWD kwd, string handler) where T : Form
+        {
+            Panel panelm = (Panel)kwd.Parent;
+            Lorro.Click(kwd, handler);
+            for (int i = 0; i < 200 && !panelm.Controls.OfType<T>().Any(); i++)
+            {
+                Thread.Sleep(10);
+                Application.DoEvents();
+            }
+            return panelm.Controls.OfType<T>().Single();
+        }
+
+        static string[] Items(Form screen, string combo)
+        {
+            return Lorro.Field<ComboBox>(screen, combo).Items.Cast<object>().Select(o => o.ToString()).ToArray();
+        }
+
+        static string[] Column(Form screen, string name)
+        {
+            return Lorro.Field<DataGridView>(screen, "DdgView").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[name].Value.ToString()).ToArray();
+        }
+
+        [Fact]
+        public void MenuOpensBothScreensAndTheirBackButtonsReturn()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                Panel panelm = Lorro.Field<Panel>(main, "panelm");
+                FrmKWDkwds kwds = Open<FrmKWDkwds>(Menu(main), "BtnToolskwd_Click");
+                Lorro.Click(kwds, "HRReturn_Click");
+                Assert.True(kwds.IsDisposed);
+                FrmKWD menu = panelm.Controls.OfType<FrmKWD>().Single(f => !f.IsDisposed);
+                FrmKWDBuDing buding = Open<FrmKWDBuDing>(menu, "BtnToolsBuDing_Click");
+                Lorro.Click(buding, "HRReturn_Click");
+                Assert.True(buding.IsDisposed);
+                Assert.IsType<FrmKWD>(panelm.Controls.OfType<Form>().First(f => !f.IsDisposed && f.Visible));
+            }
+        }
+
+        [Fact]
+        public void KnowledgeBaseSearchesByFieldModuleYearAndKeywords()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                FrmKWDkwds kwds = Open<FrmKWDkwds>(Menu(main), "BtnToolskwd_Click");
+                Assert.Equal("U8V16.0", Lorro.Field<ComboBox>(kwds, "cmbVersion").Text);
+                Assert.Equal(new[] { "财务会计", "供应链", "人力资源" }, Items(kwds, "cmbField"));
+                Assert.Equal(new[] { "请先选择领域！" }, Lorro.Click(kwds, "BtnQuery_Click"));
+
+                Lorro.Field<ComboBox>(kwds, "cmbField").SelectedItem = "财务会计";
+                Assert.Equal(new[] { "总账", "固定资产", "应收款管理" }, Items(kwds, "cmdMoudule"));
+                Lorro.Field<ComboBox>(kwds, "cmdMoudule").SelectedItem = "总账";
+                Lorro.Field<ComboBox>(kwds, "cmbYear").SelectedItem = DateTime.Today.AddMonths(-14).Year;
+                Assert.Empty(Lorro.Click(kwds, "BtnQuery_Click"));
+                Assert.Equal(new[] { "期末结账提示有未记账凭证" }, Column(kwds, "问题描述"));
+
+                Lorro.Field<ComboBox>(kwds, "cmbYear").SelectedIndex = -1;
+                Lorro.Field<ComboBox>(kwds, "cmdMoudule").SelectedIndex = -1;
+                Lorro.Field<TextBox>(kwds, "txtQC").Text = "凭证  重复";
+                Lorro.Click(kwds, "BtnQuery_Click");
+                Assert.Equal(new[] { "总账" }, Column(kwds, "产品模块"));
+                Assert.Equal(new[] { "在凭证整理中重排凭证号后再记账" }, Column(kwds, "解决方案"));
+                kwds.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PatchListForFieldAndModuleFiltersByKeywordAndCopiesTheText()
+        {
+            using (FrmMainN main = Lorro.Main())
+            {
+                FrmKWDBuDing buding = Open<FrmKWDBuDing>(Menu(main), "BtnToolsBuDing_Click");
+                Assert.Equal(new[] { "人力资源", "供应链", "财务会计" }.OrderBy(s => s), Items(buding, "cmbField").OrderBy(s => s));
+                Lorro.Field<ComboBox>(buding, "cmbField").SelectedItem = "财务会计";
+                Assert.Equal(new[] { "总账", "应收款管理", "固定资产" }.OrderBy(s => s), Items(buding, "cmdMoudule").OrderBy(s => s));
+                Assert.Equal(new[] { "请先选择领域和模块！" }, Lorro.Click(buding, "BtnQuery_Click"));
+
+                Lorro.Field<ComboBox>(buding, "cmdMoudule").SelectedItem = "总账";
+                Assert.Empty(Lorro.Click(buding, "BtnQuery_Click"));
+                Assert.Equal(new[] { "U8V160_GL_0001", "U8V160_GL_0002" }, Column(buding, "补丁号"));
+                Assert.All(Column(buding, "产品版本"), v => Assert.Equal("U8V16.0", v));
+
+                Lorro.Field<TextBox>(buding, "txtQC").Text = "结账";
+                Lorro.Click(buding, "BtnQuery_Click");
+                string detail = Assert.Single(Column(buding, "补丁描述"));
+                Lorro.Dismissing(() => typeof(FrmKWDBuDing).GetMethod("DdgView_CellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(buding, new object[] { buding, new DataGridViewCellEventArgs(4, 0) }));
+                Assert.True(Lorro.Field<Control>(buding, "plDetail").Visible);
+                Assert.Equal(detail, Lorro.Field<RichTextBox>(buding, "rtxtDetail").Text);
+                Lorro.Click(buding, "BtnCopytxt_Click");
+                Assert.Equal(detail.Replace(" ", "\r\n"), Clipboard.GetText());
+                buding.Dispose();
+            }
+        }
+    }
+}
