@@ -30,7 +30,7 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 Panel panel = Lorro.Field<Panel>(main, "panelm");
-                FrmCw menu = Finance(main);
+                FrmCw menu = Lorro.Page<FrmCw>(main);
                 foreach (var s in Screens)
                 {
                     Form screen = Open(menu, s.Key, s.Value, new List<string>());
@@ -52,7 +52,7 @@ namespace Tests
                     foreach (var s in Screens)
                     {
                         var shown = new List<string>();
-                        Assert.Null(Open(Finance(main), s.Key, s.Value, shown));
+                        Assert.Null(Open(Lorro.Page<FrmCw>(main), s.Key, s.Value, shown));
                         Assert.Contains(shown, t => t.Contains("未启用总账模块"));
                     }
             }
@@ -70,7 +70,7 @@ namespace Tests
             string file = Fresh("GLData.xml");
             using (FrmMainN main = Lorro.Main())
             {
-                var fee = (FrmCwFeeQuery)Open(Finance(main), "BtnCWFeeQuery_Click", typeof(FrmCwFeeQuery), new List<string>());
+                var fee = (FrmCwFeeQuery)Open(Lorro.Page<FrmCw>(main), "BtnCWFeeQuery_Click", typeof(FrmCwFeeQuery), new List<string>());
                 CheckedListBox all = List(fee, "clbAllCode"), manage = List(fee, "clbSelManageCode");
                 Assert.True(Lorro.Field<Control>(fee, "PlUserSet").Visible);
                 Assert.Equal(63, all.Items.Count);
@@ -104,7 +104,7 @@ namespace Tests
             string png = Path.Combine(Path.GetTempPath(), "part001cw-" + Guid.NewGuid().ToString("N") + ".png");
             using (FrmMainN main = Lorro.Main())
             {
-                var fee = (FrmCwFeeQuery)Open(Finance(main), "BtnCWFeeQuery_Click", typeof(FrmCwFeeQuery), new List<string>());
+                var fee = (FrmCwFeeQuery)Open(Lorro.Page<FrmCw>(main), "BtnCWFeeQuery_Click", typeof(FrmCwFeeQuery), new List<string>());
                 Lorro.Click(fee, "btnCancel_Click");
                 // Draw the department chart as ShowResult does with a result table of three departments.
                 var table = new DataTable();
@@ -149,7 +149,7 @@ namespace Tests
             string file = Fresh("GLROE.xml");
             using (FrmMainN main = Lorro.Main())
             {
-                var roe = (FrmCwROE)Open(Finance(main), "BtnCWMoneyQuery_Click", typeof(FrmCwROE), new List<string>());
+                var roe = (FrmCwROE)Open(Lorro.Page<FrmCw>(main), "BtnCWMoneyQuery_Click", typeof(FrmCwROE), new List<string>());
                 CheckedListBox all = List(roe, "clbAllCode"), income = List(roe, "clbSelMInComeCode");
                 Lorro.Click(roe, "btnUserSet_Click");
                 Assert.True(Lorro.Field<Control>(roe, "PlUserSet").Visible);
@@ -189,7 +189,7 @@ namespace Tests
             string file = Fresh("APARData.xml");
             using (FrmMainN main = Lorro.Main())
             {
-                var apar = (FrmCwCorrespondenceQuery)Open(Finance(main), "BtnCWCorrespondenceQuery_Click", typeof(FrmCwCorrespondenceQuery), new List<string>());
+                var apar = (FrmCwCorrespondenceQuery)Open(Lorro.Page<FrmCw>(main), "BtnCWCorrespondenceQuery_Click", typeof(FrmCwCorrespondenceQuery), new List<string>());
                 CheckedListBox all = List(apar, "clbAllCode"), income = List(apar, "clbSelIncomeCode");
                 Assert.True(Lorro.Field<Control>(apar, "PlUserSet").Visible);
                 Assert.Equal(69, all.Items.Count);
@@ -228,7 +228,7 @@ namespace Tests
             string file = Fresh("GLTax.xml");
             using (FrmMainN main = Lorro.Main())
             {
-                var tax = (FrmCWTax)Open(Finance(main), "BtnCWTaxAnalysis_Click", typeof(FrmCWTax), new List<string>());
+                var tax = (FrmCWTax)Open(Lorro.Page<FrmCw>(main), "BtnCWTaxAnalysis_Click", typeof(FrmCWTax), new List<string>());
                 CheckedListBox all = List(tax, "clbAllCode"), transfer = List(tax, "clbSelSaleTax2Code");
                 Assert.True(Lorro.Field<Control>(tax, "PlUserSet").Visible);
                 Assert.Equal(112, all.Items.Count);
@@ -263,17 +263,6 @@ namespace Tests
         static readonly Dictionary<string, Type> Screens = new Dictionary<string, Type> {
             { "BtnCWFeeQuery_Click", typeof(FrmCwFeeQuery) }, { "BtnCWMoneyQuery_Click", typeof(FrmCwROE) },
             { "BtnCWCorrespondenceQuery_Click", typeof(FrmCwCorrespondenceQuery) }, { "BtnCWTaxAnalysis_Click", typeof(FrmCWTax) } };
-
-        /// <summary>The finance page as FrmMainN.lbCW_Click builds it once checkSPS has passed.</summary>
-        static FrmCw Finance(FrmMainN main)
-        {
-            Panel panel = Lorro.Field<Panel>(main, "panelm");
-            var cw = new FrmCw(main, LoginAccinfo._connection, panel) { Dock = DockStyle.Fill, TopLevel = false, FormBorderStyle = FormBorderStyle.None };
-            panel.Controls.Add(cw);
-            cw.Show();
-            cw.BringToFront();
-            return cw;
-        }
 
         /// <summary>
         /// Clicks a menu button of the page and waits until its worker thread's BeginInvoke has opened the screen or parked the
@@ -323,7 +312,7 @@ namespace Tests
             {
                 int from = Lorro.SqlTrace.Count;
                 var shown = new List<string>();
-                Form screen = Open(Finance(main), button, type, shown);
+                Form screen = Open(Lorro.Page<FrmCw>(main), button, type, shown);
                 if (loadError != null)
                 {
                     Assert.Contains(loadError, shown);

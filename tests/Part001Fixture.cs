@@ -120,6 +120,21 @@ namespace Tests
             return c.Controls.Cast<Control>().SelectMany(x => x is Label ? new[] { x.Text } : Labels(x));
         }
 
+        /// <summary>A module page (FrmHr, FrmYW, FrmCw, FrmTools, FrmKWD) built and shown in the main window's panel as FrmMainN does once checkSPS has passed.</summary>
+        public static T Page<T>(FrmMainN main) where T : Form
+        {
+            Panel panelm = Field<Panel>(main, "panelm");
+            T page = (T)Activator.CreateInstance(typeof(T), main, LoginAccinfo._connection, panelm);
+            page.Dock = DockStyle.Fill;
+            page.TopLevel = false;
+            page.FormBorderStyle = FormBorderStyle.None;
+            panelm.Controls.Add(page);
+            page.Show();
+            page.Activate();
+            page.BringToFront();
+            return page;
+        }
+
         /// <summary>Calls a form's private event handler the way its control's event does.</summary>
         public static List<string> Click(object form, string handler)
         {

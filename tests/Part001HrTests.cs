@@ -19,7 +19,7 @@ namespace Tests
         {
             Part001Menus.As002(main =>
             {
-                FrmHr hr = Part001Menus.Page<FrmHr>(main);
+                FrmHr hr = Lorro.Page<FrmHr>(main);
                 var shown = new List<string>();
                 Assert.Null(Part001Menus.Open<FrmHRHmQuery>(hr, "BtnHRHmQuery_Click", shown));
                 Assert.Null(Part001Menus.Open<FrmHRTmQuery>(hr, "BtnHRTmQuery_Click", shown));
@@ -36,7 +36,7 @@ namespace Tests
             {
                 var shown = new List<string>();
                 int before = Lorro.SqlTrace.Count;
-                FrmHRHmQuery screen = Part001Menus.Open<FrmHRHmQuery>(Part001Menus.Page<FrmHr>(main), "BtnHRHmQuery_Click", shown);
+                FrmHRHmQuery screen = Part001Menus.Open<FrmHRHmQuery>(Lorro.Page<FrmHr>(main), "BtnHRHmQuery_Click", shown);
                 Assert.Contains(shown, s => s.Contains("Could not find stored procedure 'CP_LorroLin_HrHm'"));
                 Assert.Contains("exec CP_LorroLin_HrHm", Lorro.SqlTrace.Skip(before));
                 Part001Menus.Back(screen, "HRReturn_Click");
@@ -49,7 +49,7 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 var shown = new List<string>();
-                FrmHRTmQuery screen = Part001Menus.Open<FrmHRTmQuery>(Part001Menus.Page<FrmHr>(main), "BtnHRTmQuery_Click", shown);
+                FrmHRTmQuery screen = Part001Menus.Open<FrmHRTmQuery>(Lorro.Page<FrmHr>(main), "BtnHRTmQuery_Click", shown);
                 ComboBox departments = Lorro.Field<ComboBox>(screen, "cbbDepartment");
                 Assert.Equal(new[] { "01【总经办】", "02【财务部】", "03【销售部】" }, departments.Items.Cast<object>().Select(Convert.ToString).OrderBy(s => s));
                 Lorro.Field<RadioButton>(screen, "rdbMonth").Checked = true;
@@ -71,7 +71,7 @@ namespace Tests
             {
                 string file = Part001Menus.FreshWaData();
                 int before = Lorro.SqlTrace.Count;
-                FrmHRWaQuery screen = Part001Menus.Open<FrmHRWaQuery>(Part001Menus.Page<FrmHr>(main), "BtnHRWaQuery_Click", new List<string>());
+                FrmHRWaQuery screen = Part001Menus.Open<FrmHRWaQuery>(Lorro.Page<FrmHr>(main), "BtnHRWaQuery_Click", new List<string>());
                 Assert.True(Lorro.Field<Control>(screen, "PlUserSet").Visible);
                 CheckedListBox accounts = Lorro.Field<CheckedListBox>(screen, "lbAccounts");
                 Assert.Equal(new[] { "001( 正式人员) ", "002( 临时人员) " }, accounts.Items.Cast<object>().Select(Convert.ToString));
@@ -103,7 +103,7 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 Part001Menus.FreshWaData();
-                FrmHRWaQuery screen = Part001Menus.Open<FrmHRWaQuery>(Part001Menus.Page<FrmHr>(main), "BtnHRWaQuery_Click", new List<string>());
+                FrmHRWaQuery screen = Part001Menus.Open<FrmHRWaQuery>(Lorro.Page<FrmHr>(main), "BtnHRWaQuery_Click", new List<string>());
                 Part001Menus.Sql("create procedure CP_LorroLin_HrWaWm @QueryYear int as select 0 as SalarySum where 1 = 0; " +
                     "select '2024' as y, '01' as m, 100 as a, 90 as b, 10 as c; select '2024' as y, '01' as m, 100 as a, 90 as b, 10 as c where 1 = 0");
                 try
@@ -132,21 +132,6 @@ namespace Tests
                 using (FrmMainN main = Lorro.Main()) f(main);
             }
             finally { Lorro.LoginAs(old.SelectMany(kv => new[] { kv.Key, kv.Value }).ToArray()); }
-        }
-
-        /// <summary>A module page (FrmHr, FrmYW) built and shown in the main window's panel as FrmMainN does after checkSPS.</summary>
-        public static T Page<T>(FrmMainN main) where T : Form
-        {
-            Panel panelm = Lorro.Field<Panel>(main, "panelm");
-            T page = (T)Activator.CreateInstance(typeof(T), main, LoginAccinfo._connection, panelm);
-            page.Dock = DockStyle.Fill;
-            page.TopLevel = false;
-            page.FormBorderStyle = FormBorderStyle.None;
-            panelm.Controls.Add(page);
-            page.Show();
-            page.Activate();
-            page.BringToFront();
-            return page;
         }
 
         /// <summary>Clicks a menu button and lets its queued load run; the screen it put in the panel (null if none), texts shown added to shown.</summary>

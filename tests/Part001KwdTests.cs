@@ -12,17 +12,6 @@ namespace Tests
     /// <summary>The knowledge-base page (FrmKWD) and its two screens, behind the licence check, against the web-service stand-in.</summary>
     public class Part001KwdTests
     {
-        /// <summary>The knowledge-base menu built as the main window builds it after the licence check.</summary>
-        internal static FrmKWD Menu(FrmMainN main)
-        {
-            Panel panelm = Lorro.Field<Panel>(main, "panelm");
-            var kwd = new FrmKWD(main, LoginAccinfo._connection, panelm) { Dock = DockStyle.Fill, TopLevel = false, FormBorderStyle = FormBorderStyle.None };
-            panelm.Controls.Add(kwd);
-            kwd.Show();
-            kwd.BringToFront();
-            return kwd;
-        }
-
         /// <summary>Clicks a menu button and waits for the page it opens (the menu opens it from a worker thread through BeginInvoke).</summary>
         internal static T Open<T>(FrmKWD kwd, string handler) where T : Form
         {
@@ -52,7 +41,7 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 Panel panelm = Lorro.Field<Panel>(main, "panelm");
-                FrmKWDkwds kwds = Open<FrmKWDkwds>(Menu(main), "BtnToolskwd_Click");
+                FrmKWDkwds kwds = Open<FrmKWDkwds>(Lorro.Page<FrmKWD>(main), "BtnToolskwd_Click");
                 Lorro.Click(kwds, "HRReturn_Click");
                 Assert.True(kwds.IsDisposed);
                 FrmKWD menu = panelm.Controls.OfType<FrmKWD>().Single(f => !f.IsDisposed);
@@ -68,7 +57,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmKWDkwds kwds = Open<FrmKWDkwds>(Menu(main), "BtnToolskwd_Click");
+                FrmKWDkwds kwds = Open<FrmKWDkwds>(Lorro.Page<FrmKWD>(main), "BtnToolskwd_Click");
                 Assert.Equal("U8V16.0", Lorro.Field<ComboBox>(kwds, "cmbVersion").Text);
                 Assert.Equal(new[] { "财务会计", "供应链", "人力资源" }, Items(kwds, "cmbField"));
                 Assert.Equal(new[] { "请先选择领域！" }, Lorro.Click(kwds, "BtnQuery_Click"));
@@ -95,7 +84,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmKWDBuDing buding = Open<FrmKWDBuDing>(Menu(main), "BtnToolsBuDing_Click");
+                FrmKWDBuDing buding = Open<FrmKWDBuDing>(Lorro.Page<FrmKWD>(main), "BtnToolsBuDing_Click");
                 Assert.Equal(new[] { "人力资源", "供应链", "财务会计" }.OrderBy(s => s), Items(buding, "cmbField").OrderBy(s => s));
                 Lorro.Field<ComboBox>(buding, "cmbField").SelectedItem = "财务会计";
                 Assert.Equal(new[] { "总账", "应收款管理", "固定资产" }.OrderBy(s => s), Items(buding, "cmdMoudule").OrderBy(s => s));

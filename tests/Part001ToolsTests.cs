@@ -13,19 +13,6 @@ namespace Tests
     /// <summary>001's tools page (FrmTools) and its screens, built behind the licence check as FrmMainN builds them.</summary>
     public class Part001ToolsTests
     {
-        /// <summary>The tools page as FrmMainN.BtnToolsAnalysis_Click builds it once checkSPS has passed.</summary>
-        static FrmTools Tools(FrmMainN main)
-        {
-            Panel panel = Lorro.Field<Panel>(main, "panelm");
-            FrmTools tools = new FrmTools(main, LoginAccinfo._connection, panel);
-            tools.Dock = DockStyle.Fill;
-            tools.TopLevel = false;
-            tools.FormBorderStyle = FormBorderStyle.None;
-            panel.Controls.Add(tools);
-            tools.Show();
-            return tools;
-        }
-
         /// <summary>Clicks a menu button and pumps messages until its worker thread has handed the opening back (or a second passed); returns the messages shown.</summary>
         static List<string> Menu(FrmTools tools, string handler, Func<bool> done)
         {
@@ -40,7 +27,7 @@ namespace Tests
         static T Open<T>(FrmMainN main, string handler) where T : Form
         {
             Panel panel = Lorro.Field<Panel>(main, "panelm");
-            Assert.Empty(Menu(Tools(main), handler, () => panel.Controls.OfType<T>().Any()));
+            Assert.Empty(Menu(Lorro.Page<FrmTools>(main), handler, () => panel.Controls.OfType<T>().Any()));
             return panel.Controls.OfType<T>().Single();
         }
 
@@ -65,7 +52,7 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 Panel panel = Lorro.Field<Panel>(main, "panelm");
-                FrmTools tools = Tools(main);
+                FrmTools tools = Lorro.Page<FrmTools>(main);
                 foreach (var (handler, type) in screens)
                 {
                     Func<Form> screen = () => panel.Controls.OfType<Form>().SingleOrDefault(f => f.GetType() == type);
@@ -88,7 +75,7 @@ namespace Tests
             {
                 using (FrmMainN main = Lorro.Main())
                 {
-                    FrmTools tools = Tools(main);
+                    FrmTools tools = Lorro.Page<FrmTools>(main);
                     Label status = Lorro.Field<Label>(tools, "lbpgBarStatus");
                     foreach (string handler in new[] { "BtnToolsCa_Click", "BtnToolsFa_Click", "BtnToolsIA_Click", "BtnQInspection_Click", "BtnToolsIASummary_Click" })
                     {
@@ -110,7 +97,7 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 Panel panel = Lorro.Field<Panel>(main, "panelm");
-                FrmTools tools = Tools(main);
+                FrmTools tools = Lorro.Page<FrmTools>(main);
                 // The module right passes; the screen's constructor then reads tools.mdb, and Mono drops what BeginInvoke's callback throws.
                 Assert.Empty(Menu(tools, "BtnToolsCa_Click", () => false));
                 Assert.Empty(panel.Controls.OfType<FrmToolsCa>());

@@ -80,7 +80,7 @@ namespace Tests
                 Assert.Equal(new[] { "LorroLin", "SR000001", "SD20240001", "001", "demo(演示主管)", "登录", "1" }, rows.Last().ItemArray.Take(7).Select(v => v.ToString()));
                 Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), (string)rows.Last()["Intime"]);
 
-                FrmKWDBuDing buding = Part001KwdTests.Open<FrmKWDBuDing>(Part001KwdTests.Menu(main), "BtnToolsBuDing_Click");
+                FrmKWDBuDing buding = Part001KwdTests.Open<FrmKWDBuDing>(Lorro.Page<FrmKWD>(main), "BtnToolsBuDing_Click");
                 Lorro.Field<ComboBox>(buding, "cmbField").SelectedItem = "财务会计";
                 Lorro.Field<ComboBox>(buding, "cmdMoudule").SelectedItem = "总账";
                 Lorro.Click(buding, "BtnQuery_Click");

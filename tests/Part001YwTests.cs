@@ -16,7 +16,7 @@ namespace Tests
         {
             Part001Menus.As002(main =>
             {
-                FrmYW yw = Part001Menus.Page<FrmYW>(main);
+                FrmYW yw = Lorro.Page<FrmYW>(main);
                 var shown = new List<string>();
                 Assert.Null(Part001Menus.Open<FrmYWStQuery>(yw, "BtnWYStQuery_Click", shown));
                 Assert.Null(Part001Menus.Open<FrmProductOrder>(yw, "BtnFactoryOrder_Click", shown));
@@ -39,7 +39,7 @@ namespace Tests
             {
                 var shown = new List<string>();
                 int before = Lorro.SqlTrace.Count;
-                Form screen = (Form)typeof(Part001Menus).GetMethod("Open").MakeGenericMethod(type).Invoke(null, new object[] { Part001Menus.Page<FrmYW>(main), button, shown });
+                Form screen = (Form)typeof(Part001Menus).GetMethod("Open").MakeGenericMethod(type).Invoke(null, new object[] { Lorro.Page<FrmYW>(main), button, shown });
                 Assert.NotNull(screen);
                 if (procedure != null)
                 {
