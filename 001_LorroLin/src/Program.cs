@@ -106,7 +106,7 @@ namespace LorroLin
         /// 下载更新文件
         /// </summary>
         /// <param name="portName"></param>
-        private static bool LoadUpdateFile(string portName)
+        internal static bool LoadUpdateFile(string portName)
         {
             try
             {

@@ -30,20 +30,12 @@ namespace LorroLin
                 new FrmMsgboxN("未读取到U8安装路径，无法升级！", "更新").ShowDialog();
                 return;
             }
-            string updateDir = Common._portName + "\\BQUpdates";
-            try
+            if (!Program.LoadUpdateFile(Common._portName))
             {
-                if (!Directory.Exists(updateDir)) Directory.CreateDirectory(updateDir);
-                WebClient client = new WebClient();
-                client.DownloadFile(Common.ToolsUpdateURL + "/BQUpdates/SkinTools.dll", updateDir + "/SkinTools.dll");
-                client.DownloadFile(Common.ToolsUpdateURL + "/BQUpdates/Updates.exe", updateDir + "/Updates.exe");
-                client.DownloadFile(Common.ToolsUpdateURL + "/BQUpdates/Updates.exe.config", updateDir + "/Updates.exe.config");
-            }
-            catch (WebException e)
-            {
-                new FrmMsgboxN(e.Message, "更新").ShowDialog();
+                new FrmMsgboxN("配置文件异常，请重新安装，其后再做升级！", "更新").ShowDialog();
                 return;
             }
+            string updateDir = Common._portName + "\\BQUpdates";
             if (Directory.Exists(updateDir + "\\xml")) Directory.Delete(updateDir + "\\xml", true);
             new CopyFiles().CopyFilesToDirKeepSrcDirName(Common._portName + "\\ServiceTools\\LorroLin\\xml", updateDir);
             Process.Start(updateDir + "\\Updates.exe");
