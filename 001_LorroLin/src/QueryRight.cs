@@ -23,9 +23,8 @@ namespace LorroLin
             bool valid;
             if (LoginAccinfo._custAuthWay == 1)
             {
-                DateTime fileDate;
-                valid = readFileDate(Application.StartupPath + "/EncrypFile/EncrypFile.aa", out fileDate)
-                    && DateTime.Compare(fileDate, DateTime.Today) >= 0;
+                // 离线方式：checkMode 启动时从授权文件读出的有效期
+                valid = LoginAccinfo._newSpsDate.Year > 2000 && DateTime.Compare(LoginAccinfo._newSpsDate, DateTime.Today) >= 0;
             }
             else
             {
