@@ -281,12 +281,8 @@ namespace Tests
                 shown.AddRange(Lorro.Dismissing(() =>
                 {
                     Lorro.Click(cw, button);
-                    for (int i = 0; i < 500 && screen == null && loading.Left != -200; i++)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(10);
-                        screen = panel.Controls.Cast<Control>().FirstOrDefault(c => c.GetType() == type && !c.IsDisposed) as Form;
-                    }
+                    Lorro.Until(() => loading.Left == -200
+                        || (screen = panel.Controls.Cast<Control>().FirstOrDefault(c => c.GetType() == type && !c.IsDisposed) as Form) != null, 5);
                 }));
             }
             finally

@@ -135,6 +135,12 @@ namespace Tests
             return page;
         }
 
+        /// <summary>Runs the message loop until done() or the given seconds have passed (worker threads hand screens back through BeginInvoke).</summary>
+        public static void Until(Func<bool> done, double seconds)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(10)) Application.DoEvents();
+        }
+
         /// <summary>Calls a form's private event handler the way its control's event does.</summary>
         public static List<string> Click(object form, string handler)
         {

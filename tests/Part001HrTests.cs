@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LorroLin;
 using Xunit;
@@ -142,7 +141,7 @@ namespace Tests
             shown.AddRange(Lorro.Dismissing(() =>
             {
                 menu.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(menu, new object[] { menu, EventArgs.Empty });
-                Until(() => hint.Left == -200 || panelm.Controls.OfType<T>().Any());
+                Lorro.Until(() => hint.Left == -200 || panelm.Controls.OfType<T>().Any(), 20);
             }));
             return panelm.Controls.OfType<T>().SingleOrDefault();
         }
@@ -156,12 +155,6 @@ namespace Tests
             Assert.True(screen.IsDisposed);
             Assert.IsType(menu, panelm.Controls[0]);
             return (Form)panelm.Controls[0];
-        }
-
-        /// <summary>Runs the message loop until done() or 20 s.</summary>
-        public static void Until(Func<bool> done)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < end; Thread.Sleep(10)) Application.DoEvents();
         }
 
         /// <summary>Removes the login account's saved pay settings (xml/&lt;acc&gt;/WaData.xml), so the screen starts from the template; returns the file.</summary>
@@ -178,7 +171,7 @@ namespace Tests
             Lorro.Field<CheckedListBox>(screen, "lbAccounts").SetItemChecked(category, true);
             Lorro.Field<ComboBox>(screen, "cbbInsuranceSum").Text = insurance;
             Button query = Lorro.Field<Button>(screen, "btnQuery");
-            Lorro.Dismissing(() => { Lorro.Click(screen, "btnOK_Click"); Until(() => query.Text == "查询"); });
+            Lorro.Dismissing(() => { Lorro.Click(screen, "btnOK_Click"); Lorro.Until(() => query.Text == "查询", 20); });
         }
 
         /// <summary>A batch on the login account's database.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using LorroLin;
 using Xunit;
@@ -17,11 +16,7 @@ namespace Tests
         {
             Panel panelm = (Panel)kwd.Parent;
             Lorro.Click(kwd, handler);
-            for (int i = 0; i < 200 && !panelm.Controls.OfType<T>().Any(); i++)
-            {
-                Thread.Sleep(10);
-                Application.DoEvents();
-            }
+            Lorro.Until(() => panelm.Controls.OfType<T>().Any(), 2);
             return panelm.Controls.OfType<T>().Single();
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LorroLin;
 using Xunit;
@@ -19,7 +18,7 @@ namespace Tests
             return Lorro.Dismissing(() =>
             {
                 typeof(FrmTools).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tools, new object[] { tools, EventArgs.Empty });
-                for (int i = 0; i < 100 && !done(); i++) { Thread.Sleep(10); Application.DoEvents(); }
+                Lorro.Until(done, 1);
             });
         }
 
