@@ -45,6 +45,35 @@ namespace Tests
         }
 
         [Fact]
+        public void SubscriptionIsRefusedWhenExpiredUnknownOrOfflineWithoutLicence()
+        {
+            bool ok = true;
+            LoginAccinfo._custAuthWay = 0;
+            Common._ServerTime = DateTime.Today;
+            Common._SPSTime = DateTime.Today.AddDays(-1);
+            List<string> shown = Lorro.Dismissing(() => ok = QueryRight.checkSPS());
+            Assert.False(ok);
+            Assert.Contains(shown, t => t.Contains("SPS"));
+
+            // Neither date fetched: the service's refusal and a failed server date must not add up to a pass.
+            Common._SPSTime = Common._ServerTime = new DateTime(2000, 1, 1);
+            Lorro.Dismissing(() => ok = QueryRight.checkSPS());
+            Assert.False(ok);
+
+            try
+            {
+                LoginAccinfo._custAuthWay = 1;
+                Common._SPSTime = DateTime.Today.AddYears(1);
+                Lorro.Dismissing(() => ok = QueryRight.checkSPS());
+                Assert.False(ok);
+            }
+            finally
+            {
+                LoginAccinfo._custAuthWay = 0;
+            }
+        }
+
+        [Fact]
         public void EachPageOpensFromTheMainWindowBehindTheCheck()
         {
             using (FrmMainN main = Lorro.Main())

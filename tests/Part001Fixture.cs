@@ -79,12 +79,13 @@ namespace Tests
 
         /// <summary>
         /// The main window as the program opens it: install root, stand-ins, Program.Main's start steps
-        /// (licence mode: no file, online; ERP version), its own login in Load; the release notes flag off.
+        /// (install root, licence mode: no file, online; ERP version), its own login in Load; the release notes flag off.
         /// </summary>
         public static FrmMainN Main(List<string> shown = null)
         {
             ErpRoot.Install();
             Servers();
+            Common._portName = RegistryHelper.GetRegistryData(Microsoft.Win32.Registry.LocalMachine, "SOFTWARE\\Selsaro\\WF\\V8.700\\Install\\CurrentInstPath\\", "");
             checkMode.CheckLoginMode();
             CheckVersion.CheckVersions();
             RWxml.SetAppSetting(Path.Combine(Application.StartupPath, "UserSet.xml"), "ToolsFOpen", "0");
@@ -94,7 +95,7 @@ namespace Tests
             return main;
         }
 
-        /// <summary>Runs f while closing every message box it shows; returns the texts shown.</summary>
+        /// <summary>Runs f while closing every message box and about dialog it shows; returns the texts shown.</summary>
         public static List<string> Dismissing(Action f)
         {
             var shown = new List<string>();
@@ -102,7 +103,7 @@ namespace Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(b => b.Visible && (b is FrmMsgbox || b is FrmMsgboxN)).ToList())
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(b => b.Visible && (b is FrmMsgbox || b is FrmMsgboxN || b is FrmResultAbout)).ToList())
                     {
                         shown.Add(string.Join(" ", Labels(box)));
                         box.Close();
@@ -133,6 +134,35 @@ namespace Tests
             page.Activate();
             page.BringToFront();
             return page;
+        }
+
+        /// <summary>
+        /// Clicks a module page's button and runs the message loop until its worker thread has put a screen of the type in the
+        /// main panel, or parked the page's loading label again (refused), or the seconds have passed. Message boxes are closed;
+        /// their texts, and what the message loop reports of an exception (the program has no handler of its own), go to shown.
+        /// The screen, or null.
+        /// </summary>
+        public static Form Open(Form page, string handler, Type type, List<string> shown = null, double seconds = 20)
+        {
+            shown = shown ?? new List<string>();
+            Panel panel = Field<Panel>(page, "FrmMainpanelm");
+            Label loading = Field<Label>(page, "lbpgBarStatus");
+            Func<Form> screen = () => panel.Controls.OfType<Form>().FirstOrDefault(c => c.GetType() == type && !c.IsDisposed);
+            System.Threading.ThreadExceptionEventHandler report = (s, e) => shown.Add(e.Exception.GetBaseException().Message);
+            Application.ThreadException += report;
+            try
+            {
+                shown.AddRange(Dismissing(() =>
+                {
+                    page.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, new object[] { page, EventArgs.Empty });
+                    Until(() => loading.Left == -200 || screen() != null, seconds);
+                }));
+            }
+            finally
+            {
+                Application.ThreadException -= report;
+            }
+            return screen();
         }
 
         /// <summary>Runs the message loop until done() or the given seconds have passed (worker threads hand screens back through BeginInvoke).</summary>

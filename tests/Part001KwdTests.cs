@@ -11,15 +11,6 @@ namespace Tests
     /// <summary>The knowledge-base page (FrmKWD) and its two screens, behind the licence check, against the web-service stand-in.</summary>
     public class Part001KwdTests
     {
-        /// <summary>Clicks a menu button and waits for the page it opens (the menu opens it from a worker thread through BeginInvoke).</summary>
-        internal static T Open<T>(FrmKWD kwd, string handler) where T : Form
-        {
-            Panel panelm = (Panel)kwd.Parent;
-            Lorro.Click(kwd, handler);
-            Lorro.Until(() => panelm.Controls.OfType<T>().Any(), 2);
-            return panelm.Controls.OfType<T>().Single();
-        }
-
         static string[] Items(Form screen, string combo)
         {
             return Lorro.Field<ComboBox>(screen, combo).Items.Cast<object>().Select(o => o.ToString()).ToArray();
@@ -36,11 +27,11 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 Panel panelm = Lorro.Field<Panel>(main, "panelm");
-                FrmKWDkwds kwds = Open<FrmKWDkwds>(Lorro.Page<FrmKWD>(main), "BtnToolskwd_Click");
+                FrmKWDkwds kwds = (FrmKWDkwds)Lorro.Open(Lorro.Page<FrmKWD>(main), "BtnToolskwd_Click", typeof(FrmKWDkwds));
                 Lorro.Click(kwds, "HRReturn_Click");
                 Assert.True(kwds.IsDisposed);
                 FrmKWD menu = panelm.Controls.OfType<FrmKWD>().Single(f => !f.IsDisposed);
-                FrmKWDBuDing buding = Open<FrmKWDBuDing>(menu, "BtnToolsBuDing_Click");
+                FrmKWDBuDing buding = (FrmKWDBuDing)Lorro.Open(menu, "BtnToolsBuDing_Click", typeof(FrmKWDBuDing));
                 Lorro.Click(buding, "HRReturn_Click");
                 Assert.True(buding.IsDisposed);
                 Assert.IsType<FrmKWD>(panelm.Controls.OfType<Form>().First(f => !f.IsDisposed && f.Visible));
@@ -52,7 +43,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmKWDkwds kwds = Open<FrmKWDkwds>(Lorro.Page<FrmKWD>(main), "BtnToolskwd_Click");
+                FrmKWDkwds kwds = (FrmKWDkwds)Lorro.Open(Lorro.Page<FrmKWD>(main), "BtnToolskwd_Click", typeof(FrmKWDkwds));
                 Assert.Equal("U8V16.0", Lorro.Field<ComboBox>(kwds, "cmbVersion").Text);
                 Assert.Equal(new[] { "财务会计", "供应链", "人力资源" }, Items(kwds, "cmbField"));
                 Assert.Equal(new[] { "请先选择领域！" }, Lorro.Click(kwds, "BtnQuery_Click"));
@@ -79,7 +70,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmKWDBuDing buding = Open<FrmKWDBuDing>(Lorro.Page<FrmKWD>(main), "BtnToolsBuDing_Click");
+                FrmKWDBuDing buding = (FrmKWDBuDing)Lorro.Open(Lorro.Page<FrmKWD>(main), "BtnToolsBuDing_Click", typeof(FrmKWDBuDing));
                 Assert.Equal(new[] { "人力资源", "供应链", "财务会计" }.OrderBy(s => s), Items(buding, "cmbField").OrderBy(s => s));
                 Lorro.Field<ComboBox>(buding, "cmbField").SelectedItem = "财务会计";
                 Assert.Equal(new[] { "总账", "应收款管理", "固定资产" }.OrderBy(s => s), Items(buding, "cmdMoudule").OrderBy(s => s));

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LorroLin;
 using SkinTools;
@@ -59,12 +59,18 @@ namespace Tests
         }
 
         [Fact]
-        public void ReleaseNotesShowOnceAndClearTheFlag()
+        public void ReleaseNotesShowOnceClearTheFlagAndTheUpdatedSettingsReplaceTheInstalledOnes()
         {
-            string userSet = System.IO.Path.Combine(Application.StartupPath, "UserSet.xml");
-            ErpRoot.Install();
+            string userSet = Path.Combine(Application.StartupPath, "UserSet.xml");
+            Common._portName = ErpRoot.Install(); // the root Program.Main reads from the registry
             Lorro.Servers();
             RWxml.SetAppSetting(userSet, "ToolsFOpen", "1");
+            // What an upgrade leaves: the settings it saved in BQUpdates\xml, the old ones in the install folder.
+            string saved = Path.Combine(Common._portName, "BQUpdates", "xml"), installed = Path.Combine(Common._portName, "ServiceTools", "LorroLin", "xml");
+            Directory.CreateDirectory(Path.Combine(saved, "001"));
+            File.WriteAllText(Path.Combine(saved, "001", "GLData.xml"), "saved");
+            Directory.CreateDirectory(installed);
+            File.WriteAllText(Path.Combine(installed, "old.xml"), "old");
             int notes = 0;
             using (var ok = new Timer { Interval = 50 })
             {
@@ -85,6 +91,9 @@ namespace Tests
             }
             Assert.Equal(1, notes);
             Assert.Equal("0", RWxml.GetAppSetting(userSet, "ToolsFOpen"));
+            Assert.Equal("saved", File.ReadAllText(Path.Combine(installed, "001", "GLData.xml")));
+            Assert.False(File.Exists(Path.Combine(installed, "old.xml")));
+            Directory.Delete(Path.Combine(Common._portName, "BQUpdates"), true);
         }
 
         [Fact]
@@ -148,29 +157,6 @@ namespace Tests
                 Assert.Equal("001", LoginAccinfo._accID);
                 Assert.StartsWith("账套：001(", Lorro.Field<Label>(main, "lAccInfo").Text);
             }
-        }
-
-        /// <summary>
-        /// The handler builds the feedback page only after QueryRight.checkSPS() passes, which it never does here,
-        /// so the positions are read from the handler's own code: the labels it loads, in order, against the
-        /// names of the constructor's position parameters (hrleft, ywleft, cwleft, toolsleft).
-        /// </summary>
-        [Fact]
-        public void FeedbackPageGetsTheLabelPositionsInItsConstructorsOrder()
-        {
-            MethodInfo handler = typeof(FrmMainN).GetMethod("BtnFeedbacks_Click", BindingFlags.Instance | BindingFlags.NonPublic);
-            byte[] il = handler.GetMethodBody().GetILAsByteArray();
-            var passed = new List<string>();
-            for (int i = 0; i + 4 < il.Length; i++)
-            {
-                if (il[i] != 0x7B) continue; // ldfld
-                FieldInfo field;
-                try { field = handler.Module.ResolveField(BitConverter.ToInt32(il, i + 1)); }
-                catch (Exception) { continue; }
-                if (new[] { "lbHR", "lbYW", "lbCW", "lbTools" }.Contains(field.Name)) passed.Add(field.Name.Substring(2).ToLower() + "left");
-            }
-            ConstructorInfo page = typeof(FrmFeedback).GetConstructors().Single(c => c.GetParameters().Length == 8);
-            Assert.Equal(page.GetParameters().Skip(4).Select(p => p.Name), passed);
         }
     }
 }

@@ -12,24 +12,6 @@ namespace Tests
     /// <summary>001's tools page (FrmTools) and its screens, built behind the licence check as FrmMainN builds them.</summary>
     public class Part001ToolsTests
     {
-        /// <summary>Clicks a menu button and pumps messages until its worker thread has handed the opening back (or a second passed); returns the messages shown.</summary>
-        static List<string> Menu(FrmTools tools, string handler, Func<bool> done)
-        {
-            return Lorro.Dismissing(() =>
-            {
-                typeof(FrmTools).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tools, new object[] { tools, EventArgs.Empty });
-                Lorro.Until(done, 1);
-            });
-        }
-
-        /// <summary>The screen a menu button opens in the main panel.</summary>
-        static T Open<T>(FrmMainN main, string handler) where T : Form
-        {
-            Panel panel = Lorro.Field<Panel>(main, "panelm");
-            Assert.Empty(Menu(Lorro.Page<FrmTools>(main), handler, () => panel.Controls.OfType<T>().Any()));
-            return panel.Controls.OfType<T>().Single();
-        }
-
         /// <summary>Runs the handlers; returns the messages shown and what the SQL Server stand-in received meanwhile.</summary>
         static List<string> Run(Form screen, out List<string> sent, params string[] handlers)
         {
@@ -54,9 +36,9 @@ namespace Tests
                 FrmTools tools = Lorro.Page<FrmTools>(main);
                 foreach (var (handler, type) in screens)
                 {
-                    Func<Form> screen = () => panel.Controls.OfType<Form>().SingleOrDefault(f => f.GetType() == type);
-                    Assert.Empty(Menu(tools, handler, () => screen() != null));
-                    Form opened = screen();
+                    var shown = new List<string>();
+                    Form opened = Lorro.Open(tools, handler, type, shown);
+                    Assert.Empty(shown);
                     Assert.True(opened != null && opened.Visible && panel.Controls.GetChildIndex(opened) == 0, type.Name);
                     Lorro.Click(opened, "HRReturn_Click");
                     Assert.True(opened.IsDisposed && tools.IsDisposed, type.Name);
@@ -75,11 +57,12 @@ namespace Tests
                 using (FrmMainN main = Lorro.Main())
                 {
                     FrmTools tools = Lorro.Page<FrmTools>(main);
-                    Label status = Lorro.Field<Label>(tools, "lbpgBarStatus");
                     foreach (string handler in new[] { "BtnToolsCa_Click", "BtnToolsFa_Click", "BtnToolsIA_Click", "BtnQInspection_Click", "BtnToolsIASummary_Click" })
                     {
-                        Assert.Contains("请先启用该模块", Assert.Single(Menu(tools, handler, () => status.Left == -200)));
-                        Assert.Equal(-200, status.Left);
+                        var shown = new List<string>();
+                        Assert.Null(Lorro.Open(tools, handler, typeof(Form), shown));
+                        Assert.Contains("请先启用该模块", Assert.Single(shown));
+                        Assert.Equal(-200, Lorro.Field<Label>(tools, "lbpgBarStatus").Left);
                     }
                     Assert.Equal(new[] { tools }, Lorro.Field<Panel>(main, "panelm").Controls.OfType<Form>().Where(f => f.Name.StartsWith("FrmTools")));
                 }
@@ -98,8 +81,9 @@ namespace Tests
                 Panel panel = Lorro.Field<Panel>(main, "panelm");
                 FrmTools tools = Lorro.Page<FrmTools>(main);
                 // The module right passes; the screen's constructor then reads tools.mdb, and Mono drops what BeginInvoke's callback throws.
-                Assert.Empty(Menu(tools, "BtnToolsCa_Click", () => false));
-                Assert.Empty(panel.Controls.OfType<FrmToolsCa>());
+                var shown = new List<string>();
+                Assert.Null(Lorro.Open(tools, "BtnToolsCa_Click", typeof(FrmToolsCa), shown, 1));
+                Assert.Empty(shown);
                 Assert.NotEqual(-200, Lorro.Field<Label>(tools, "lbpgBarStatus").Left);
                 TypeInitializationException e = Assert.Throws<TypeInitializationException>(() => new FrmToolsCa(main, panel, tools));
                 Assert.Equal("OleDb is not implemented.", Assert.IsType<NotImplementedException>(e.InnerException).Message);
@@ -111,7 +95,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmToolsFa fa = Open<FrmToolsFa>(main, "BtnToolsFa_Click");
+                FrmToolsFa fa = (FrmToolsFa)Lorro.Open(Lorro.Page<FrmTools>(main), "BtnToolsFa_Click", typeof(FrmToolsFa));
                 List<string> sent, shown = Run(fa, out sent, "BtnCheck_Click", "BtnSTotal_Click");
                 Assert.Equal(2, shown.Count);
                 Assert.Contains("Could not find stored procedure 'CP_FA_CheckService'.", shown[0]);
@@ -127,7 +111,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                List<string> sent, shown = Run(Open<FrmToolsIA>(main, "BtnToolsIA_Click"), out sent, "BtnHandle_Click");
+                List<string> sent, shown = Run(Lorro.Open(Lorro.Page<FrmTools>(main), "BtnToolsIA_Click", typeof(FrmToolsIA)), out sent, "BtnHandle_Click");
                 Assert.Contains("Could not find stored procedure 'CP_IA_QueryLossYear'.", Assert.Single(shown));
                 Assert.Contains("exec CP_IA_QueryLossYear", sent);
             }
@@ -138,7 +122,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmToolsIASummary ia = Open<FrmToolsIASummary>(main, "BtnToolsIASummary_Click");
+                FrmToolsIASummary ia = (FrmToolsIASummary)Lorro.Open(Lorro.Page<FrmTools>(main), "BtnToolsIASummary_Click", typeof(FrmToolsIASummary));
                 int from = Lorro.SqlTrace.Count;
                 // isSupportTools has no catch and the buttons call it outside their try: the error goes to the unhandled-exception handler.
                 foreach (string handler in new[] { "BtnQuery_Click", "BtnRepair_Click" })
@@ -158,7 +142,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                List<string> sent, shown = Run(Open<FrmToolsGoods>(main, "BtnToolsTGoods_Click"), out sent, "btnCheck_Click", "btnRepair_Click");
+                List<string> sent, shown = Run(Lorro.Open(Lorro.Page<FrmTools>(main), "BtnToolsTGoods_Click", typeof(FrmToolsGoods)), out sent, "btnCheck_Click", "btnRepair_Click");
                 Assert.Equal(2, shown.Count);
                 Assert.Contains("Could not find stored procedure 'CP_ToolsGoods'.", shown[0]);
                 Assert.Contains("请先检测", shown[1]);
@@ -171,7 +155,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                FrmToolsDPManage dp = Open<FrmToolsDPManage>(main, "BtnToolsDPTask_Click");
+                FrmToolsDPManage dp = (FrmToolsDPManage)Lorro.Open(Lorro.Page<FrmTools>(main), "BtnToolsDPTask_Click", typeof(FrmToolsDPManage));
                 List<string> sent, shown = Run(dp, out sent, "BtnQuery_Click", "btnClearAbnormal_Click", "BtnDelete_Click");
                 Assert.Equal(3, shown.Count);
                 Assert.All(shown.Take(2), s => Assert.Contains("Could not find stored procedure 'CP_DP_tManage'.", s));

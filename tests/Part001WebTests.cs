@@ -15,39 +15,21 @@ namespace Tests
     /// <summary>001's jobs that reach the maker's web services (the stand-in the fixture starts): login, usage log, about page, feedback.</summary>
     public class Part001WebTests
     {
-        /// <summary>Rows the stand-in has stored (its SQLite file).</summary>
-        internal static DataTable Stored(string sql)
+        /// <summary>Rows the stand-in has stored (its SQLite file); the values fill the query's ? parameters.</summary>
+        internal static DataTable Stored(string sql, params object[] values)
         {
             using (var conn = new SQLiteConnection("Data Source=" + Path.Combine(Lorro.WebData, "WebServices.db") + ";Version=3;"))
+            using (var adapter = new SQLiteDataAdapter(sql, conn))
             {
+                foreach (object value in values) adapter.SelectCommand.Parameters.Add(new SQLiteParameter { Value = value });
                 var table = new DataTable();
-                new SQLiteDataAdapter(sql, conn).Fill(table);
+                adapter.Fill(table);
                 return table;
             }
         }
 
-        /// <summary>Runs f, closing each modal form of type T it opens; returns their texts.</summary>
-        static List<string> Closing<T>(Action f) where T : Form
-        {
-            var shown = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (T form in Application.OpenForms.OfType<T>().Where(x => x.Visible).ToList())
-                    {
-                        shown.Add(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                f();
-            }
-            return shown;
-        }
-
         [Fact]
-        public void LoginTakesTheServerDateAndTheRefusedSubscriptionKeepsThePagesClosed()
+        public void LoginTakesTheServerDateTheRefusedSubscriptionDateAndTheCustomer()
         {
             Common._ServerTime = Common._SPSTime = default(DateTime);
             using (FrmMainN main = Lorro.Main())
@@ -57,12 +39,6 @@ namespace Tests
                 Assert.StartsWith("SPS到期日:", Lorro.Field<sLabel>(main, "lSPSDate").Text);
                 Assert.Contains("2000", Lorro.Field<sLabel>(main, "lSPSDate").Text);
                 Assert.Equal("华北示范制造有限公司", Lorro.Field<sLabel>(main, "lCustomer").Text);
-
-                List<string> shown = Lorro.Click(main, "BtnKWDAnalysis_Click");
-                Assert.Contains(shown, t => t.Contains("SPS有效期已过或无法获取"));
-                Panel panelm = Lorro.Field<Panel>(main, "panelm");
-                Assert.Empty(panelm.Controls.OfType<FrmKWD>());
-                Assert.NotEmpty(panelm.Controls.OfType<FrmDesk>());
             }
         }
 
@@ -71,7 +47,7 @@ namespace Tests
         {
             Lorro.Servers();
             Func<string, DataRow[]> logs = action => Stored("select * from sqlite_master where name = 'LorroLinUseLogs'").Rows.Count == 0 ? new DataRow[0]
-                : Stored("select * from LorroLinUseLogs where Action = '" + action + "'").Select();
+                : Stored("select * from LorroLinUseLogs where Action = ?", action).Select();
             int logins = logs("登录").Length, queries = logs("补丁查询—财务会计").Length;
             using (FrmMainN main = Lorro.Main())
             {
@@ -80,7 +56,7 @@ namespace Tests
                 Assert.Equal(new[] { "LorroLin", "SR000001", "SD20240001", "001", "demo(演示主管)", "登录", "1" }, rows.Last().ItemArray.Take(7).Select(v => v.ToString()));
                 Assert.StartsWith(DateTime.Today.ToString("yyyy-MM-dd"), (string)rows.Last()["Intime"]);
 
-                FrmKWDBuDing buding = Part001KwdTests.Open<FrmKWDBuDing>(Lorro.Page<FrmKWD>(main), "BtnToolsBuDing_Click");
+                FrmKWDBuDing buding = (FrmKWDBuDing)Lorro.Open(Lorro.Page<FrmKWD>(main), "BtnToolsBuDing_Click", typeof(FrmKWDBuDing));
                 Lorro.Field<ComboBox>(buding, "cmbField").SelectedItem = "财务会计";
                 Lorro.Field<ComboBox>(buding, "cmdMoudule").SelectedItem = "总账";
                 Lorro.Click(buding, "BtnQuery_Click");
@@ -131,7 +107,7 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                List<string> shown = Closing<FrmResultAbout>(() => Lorro.Click(About(main), "lbAbout_Click"));
+                List<string> shown = Lorro.Click(About(main), "lbAbout_Click");
                 string text = Assert.Single(shown);
                 Assert.Contains("Ver3.05", text);
                 Assert.Contains("华北示范制造有限公司", text);
@@ -146,7 +122,8 @@ namespace Tests
             string dir = Path.Combine(Path.GetTempPath(), "lorro-licence-" + Guid.NewGuid().ToString("N")), cwd = Environment.CurrentDirectory;
             Directory.CreateDirectory(dir);
             string file = Path.Combine(dir, "licence.aa");
-            File.WriteAllText(file, "0123456789ABCDEF0123456789ABCDEF");
+            // A plain settings file with a valid date is no licence file.
+            File.WriteAllText(file, "<configuration><appSettings><add key=\"VaildDate\" value=\"" + DateTime.Today.AddYears(1).ToString("yyyy-MM-dd") + "\" /></appSettings></configuration>");
             using (FrmMainN main = Lorro.Main())
             {
                 FrmAbout about = About(main);

@@ -18,8 +18,8 @@ namespace Tests
             {
                 FrmYW yw = Lorro.Page<FrmYW>(main);
                 var shown = new List<string>();
-                Assert.Null(Part001Menus.Open<FrmYWStQuery>(yw, "BtnWYStQuery_Click", shown));
-                Assert.Null(Part001Menus.Open<FrmProductOrder>(yw, "BtnFactoryOrder_Click", shown));
+                Assert.Null(Lorro.Open(yw, "BtnWYStQuery_Click", typeof(FrmYWStQuery), shown));
+                Assert.Null(Lorro.Open(yw, "BtnFactoryOrder_Click", typeof(FrmProductOrder), shown));
                 Assert.Equal(2, shown.Count);
                 Assert.Contains("未启用存货核算模块", shown[0]);
                 Assert.Contains("未启用生产制造模块", shown[1]);
@@ -39,7 +39,7 @@ namespace Tests
             {
                 var shown = new List<string>();
                 int before = Lorro.SqlTrace.Count;
-                Form screen = (Form)typeof(Part001Menus).GetMethod("Open").MakeGenericMethod(type).Invoke(null, new object[] { Lorro.Page<FrmYW>(main), button, shown });
+                Form screen = Lorro.Open(Lorro.Page<FrmYW>(main), button, type, shown);
                 Assert.NotNull(screen);
                 if (procedure != null)
                 {

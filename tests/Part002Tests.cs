@@ -250,10 +250,14 @@ namespace Tests
         }
     }
 
-    /// <summary>Starts the AD stand-in (slapd, stubs/Ldap/start-slapd.sh); fails the AD tests when it does not answer.</summary>
-    public sealed class Part002Slapd
+    /// <summary>
+    /// Starts the AD stand-in (slapd, stubs/Ldap/start-slapd.sh) in a folder of this run and stops it at the end; fails the
+    /// AD tests when it does not answer. A slapd already answering on the port is used and left running.
+    /// </summary>
+    public sealed class Part002Slapd : IDisposable
     {
         public readonly string Server = "127.0.0.1:" + (Environment.GetEnvironmentVariable("LDAP_PORT") ?? "3890");
+        readonly string folder = Path.Combine(Path.GetTempPath(), "erp-slapd-" + Process.GetCurrentProcess().Id);
 
         public Part002Slapd()
         {
@@ -262,6 +266,7 @@ namespace Tests
                 dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             ProcessStartInfo start = new ProcessStartInfo("sh", "\"" + Path.Combine(dir, "stubs", "Ldap", "start-slapd.sh") + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            start.EnvironmentVariables["LDAP_DIR"] = folder;
             using (Process script = Process.Start(start))
             {
                 string output = script.StandardOutput.ReadToEnd() + script.StandardError.ReadToEnd();
@@ -269,6 +274,18 @@ namespace Tests
                 if (script.ExitCode != 0)
                     throw new InvalidOperationException("slapd did not start: " + output);
             }
+        }
+
+        public void Dispose()
+        {
+            string pid = Path.Combine(folder, "slapd.pid");
+            if (!File.Exists(pid)) return;
+            using (Process slapd = Process.GetProcessById(int.Parse(File.ReadAllText(pid).Trim())))
+            {
+                slapd.Kill();
+                slapd.WaitForExit(5000);
+            }
+            Directory.Delete(folder, true);
         }
     }
 

@@ -572,7 +572,7 @@ namespace LorroLin
                     }
 
                     SqlHelper.StopTrace(LoginAccinfo._connection);
-                    SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CWArAp') Drop  Procedure CP_LorroLin_CWArAp  ");
+                    SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CWAPAR') Drop  Procedure CP_LorroLin_CWAPAR  ");
                 }
             }
         }

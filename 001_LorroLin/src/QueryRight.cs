@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using System.Xml;
 using SkinTools.Forms;
 
 namespace LorroLin
@@ -94,9 +93,6 @@ namespace LorroLin
                 {
                     fileText = ALGDes.DESDeCode(sr.ReadToEnd(), ALGDes.DES_Site_Key);
                 }
-                XmlDocument doc = new XmlDocument();
-                doc.XmlResolver = null;
-                doc.LoadXml(fileText);
                 fileDate = Convert.ToDateTime(DataHelper.EnGetAppSetting(fileText, "VaildDate"));
                 return fileDate.Year > 2000;
             }

@@ -10,7 +10,6 @@ URL="ldap://127.0.0.1:$PORT/"
 PATH="$PATH:/usr/sbin:/sbin"
 answers() { ldapsearch -x -H "$URL" -b "dc=erp,dc=test" -s base dn >/dev/null 2>&1; }
 if answers; then echo "slapd answers at $URL"; exit 0; fi
-if [ -f "$DIR/slapd.pid" ]; then kill "$(cat "$DIR/slapd.pid")" 2>/dev/null || true; sleep 1; fi
 rm -rf "$DIR"
 mkdir -p "$DIR/db"
 sed -e "s|@HERE@|$HERE|g" -e "s|@DIR@|$DIR|g" "$HERE/slapd.conf.in" > "$DIR/slapd.conf"

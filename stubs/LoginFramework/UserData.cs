@@ -3,7 +3,6 @@ namespace SelsaRo.U8.Framework.LoginContext
 {
     public class UserData
     {
-        public string SubId { get; set; }
         public string UserId { get; set; }
         public string UserName { get; set; }
         public bool IsAdmin { get; set; }

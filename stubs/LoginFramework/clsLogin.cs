@@ -14,7 +14,6 @@ namespace SelsaRo.U8.Framework.Login.UI
             userData = null;
             if (LoginSettings.Get("Cancel") == "1") return false;
             UserData data = new UserData();
-            data.SubId = subId;
             data.UserId = LoginSettings.Get("UserId");
             data.UserName = LoginSettings.Get("UserName");
             data.IsAdmin = LoginSettings.Get("IsAdmin") == "1";

@@ -10,11 +10,7 @@ namespace selsaro.ElveTor.securityAndCreditIdentity
 {
     public enum HashProvider
     {
-        MD5,
-        SHA1,
-        SHA256,
-        SHA384,
-        SHA512
+        SHA256
     }
 
     /// <summary>Hashes text (UTF-8) and gives the hash as lower-case hex.</summary>

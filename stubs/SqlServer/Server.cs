@@ -26,8 +26,6 @@ namespace SqlServer
         public string DataDir { get; }
         /// <summary>Every batch and procedure call received, in order, as a server trace shows them.</summary>
         public readonly List<string> Trace = new List<string>();
-        /// <summary>Procedures created by "create procedure name ... as body" batches, by database and name: the body runs on a call.</summary>
-        internal readonly Dictionary<string, string> Procedures = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
         Server(int port, string dataDir)
         {

@@ -19,7 +19,7 @@ namespace SqlServer
 
     /// <summary>
     /// Messages: PRELOGIN (answered: encryption not supported), LOGIN7 (LOGINACK, ENVCHANGE, DONE), SQL batch, RPC
-    /// (sp_executesql, or a procedure a batch created; any other procedure does not exist: error 2812), attention.
+    /// (sp_executesql; any other procedure does not exist: error 2812), attention.
     /// Results: COLMETADATA/ROW/DONE.
     /// </summary>
     sealed class Session
@@ -168,12 +168,6 @@ namespace SqlServer
         void Batch(string sql, Dictionary<string, object> args, byte doneToken)
         {
             lock (server.Trace) server.Trace.Add(sql);
-            Match proc = Regex.Match(sql, @"^\s*(?:create\s+proc(?:edure)?|(?<drop>if\s+exists\b.*\bdrop\s+proc(?:edure)?))\s+(?:\[?dbo\]?\.)?\[?(?<name>\w+)\]?(?:.*?\bas\b(?<body>.*))?\s*$",
-                RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            if (proc.Success)
-                lock (server.Procedures)
-                    if (proc.Groups["drop"].Success) server.Procedures.Remove(database + "." + proc.Groups["name"].Value);
-                    else if (proc.Groups["body"].Success) { server.Procedures[database + "." + proc.Groups["name"].Value] = proc.Groups["body"].Value; Done(doneToken, 0, 0); return; }
             foreach (string statement in TSql.Split(sql))
             {
                 try { Statement(statement, args, doneToken); }
@@ -229,23 +223,19 @@ namespace SqlServer
             attached.Add(name);
         }
 
-        /// <summary>RPC: sp_executesql (statement, parameter list, named values) or a created procedure (named values); any other does not exist here.</summary>
+        /// <summary>RPC: sp_executesql (statement, parameter list, named values); any other procedure does not exist here.</summary>
         void Rpc(BinaryReader r)
         {
             ushort len = r.ReadUInt16();
             string proc = len == 0xFFFF ? (r.ReadUInt16() == 10 ? "sp_executesql" : "#proc") : Param.Str(r, len);
             r.ReadUInt16();
-            string bare = Regex.Replace(proc, @"^(\[?(sys|dbo)\]?\.)|[\[\]]", ""), body = null;
+            string bare = Regex.Replace(proc, @"^(\[?(sys|dbo)\]?\.)|[\[\]]", "");
             if (!bare.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
                 lock (server.Trace) server.Trace.Add("exec " + bare);
-                lock (server.Procedures) server.Procedures.TryGetValue(database + "." + bare, out body);
-                if (body == null)
-                {
-                    Error(new SqlError(2812, "Could not find stored procedure '" + bare + "'."));
-                    Done(DONEPROC, ERROR, 0);
-                    return;
-                }
+                Error(new SqlError(2812, "Could not find stored procedure '" + bare + "'."));
+                Done(DONEPROC, ERROR, 0);
+                return;
             }
             List<KeyValuePair<string, object>> ps = new List<KeyValuePair<string, object>>();
             while (r.BaseStream.Position < r.BaseStream.Length)
@@ -254,8 +244,8 @@ namespace SqlServer
                 r.ReadByte();
                 ps.Add(new KeyValuePair<string, object>(pname, Param.Read(r)));
             }
-            Dictionary<string, object> args = ps.Skip(body == null ? 2 : 0).ToDictionary(p => p.Key.StartsWith("@") ? p.Key : "@" + p.Key, p => p.Value);
-            Batch(body ?? (ps.Count > 0 ? Convert.ToString(ps[0].Value) : ""), args, DONEINPROC);
+            Dictionary<string, object> args = ps.Skip(2).ToDictionary(p => p.Key.StartsWith("@") ? p.Key : "@" + p.Key, p => p.Value);
+            Batch(ps.Count > 0 ? Convert.ToString(ps[0].Value) : "", args, DONEINPROC);
             bool failed = lastDone >= 0 && (Status() & ERROR) != 0;
             if (!failed) { w.Write((byte)0x79); w.Write(0); }
             Done(DONEPROC, (ushort)(failed ? ERROR : 0), 0);

@@ -11,7 +11,7 @@ namespace SqlServer
     /// Rewrites one T-SQL statement for SQLite: db..table and db.dbo.table (db: the login's database, ufsystem or another
     /// database file), dbo./[dbo]. dropped, N'...', isnull( and getdate(), select top n, + joining strings (a chain of +
     /// with a string literal in it becomes || and compares ignoring trailing spaces), SET statements ignored,
-    /// "if exists(select ... from sysobjects ...) drop procedure|table name", and EXEC of a procedure (none exists here).
+    /// "if exists(select ... from sysobjects ...) drop procedure|table name" (no procedure exists here).
     /// </summary>
     static class TSql
     {
@@ -47,8 +47,6 @@ namespace SqlServer
             int n = s.Length;
             string first = s[0].ToLowerInvariant();
             if (first == "set") return null;
-            if (first == "exec" || first == "execute")
-                throw new SqlError(2812, "Could not find stored procedure '" + (n > 1 ? Unquote(s[1]) : "") + "'.");
             Match drop = Regex.Match(statement, @"^\s*if\s+exists\s*\(\s*select\b.*\bfrom\s+(\w+\.)?sysobjects\b.*\)\s*drop\s+(procedure|proc|table|view)\s+((?:\[?\w+\]?\.)?\[?\w+\]?)\s*$",
                 RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (drop.Success)

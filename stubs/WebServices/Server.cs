@@ -244,28 +244,10 @@ namespace WebServices
             byte[] body;
             using (var ms = new MemoryStream()) { c.Request.InputStream.CopyTo(ms); body = ms.ToArray(); }
             string name = path.Length > "BQUpLoadFiles/Temp/".Length ? path.Substring("BQUpLoadFiles/Temp/".Length) : "upload";
-            string type = c.Request.ContentType ?? "";
-            if (type.StartsWith("multipart/form-data", StringComparison.OrdinalIgnoreCase))
-                body = FilePart(body, type.Substring(type.IndexOf("boundary=", StringComparison.OrdinalIgnoreCase) + 9).Trim('"'), ref name);
             name = name.Substring(Math.Max(name.LastIndexOf('/'), name.LastIndexOf('\\')) + 1);
             string stored = "BQUpLoadFiles/Temp/" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_" + name;
             File.WriteAllBytes(Path.Combine(site, stored), body);
             Reply(c, 200, "text/plain; charset=utf-8", stored);
-        }
-
-        /// <summary>The first part of a multipart/form-data body, and its file name.</summary>
-        static byte[] FilePart(byte[] body, string boundary, ref string name)
-        {
-            Encoding latin = Encoding.GetEncoding("ISO-8859-1");
-            string text = latin.GetString(body);
-            int start = text.IndexOf("\r\n\r\n", StringComparison.Ordinal) + 4;
-            int end = text.IndexOf("\r\n--" + boundary, start, StringComparison.Ordinal);
-            string head = Encoding.UTF8.GetString(body, 0, start);
-            int f = head.IndexOf("filename=\"", StringComparison.OrdinalIgnoreCase);
-            if (f >= 0) name = head.Substring(f + 10, head.IndexOf('"', f + 10) - f - 10);
-            byte[] part = new byte[end - start];
-            Array.Copy(body, start, part, 0, part.Length);
-            return part;
         }
     }
 }
