@@ -14,7 +14,11 @@ namespace LoginHost
         const string Usage = @"usage: LoginHost.exe <kind> ...
   DynamicPassword|DomainInfo|WeiXinIdentity <user> <password> [<new password>]   log in, or change the password
   CertIdentity <certificate unique id> <PIN>      server challenge, client signature, server check
-  ADUser <server[:port]> <domain> <bind user> <bind password> <user>   the user's data from the directory";
+  ADUser <server[:port]> <domain> <bind user> <bind password> <user>   the user's data from the directory
+  ADUsers <server[:port]> <domain> <bind user> <bind password>   every user in the directory
+  ADOrgs <server[:port]> <domain> <bind user> <bind password> [<OU path>]   the OUs at the top, or under the OU path
+  AllInOnePassword <all-in-one service> <OA service> <user> <new password>   the new password to the all-in-one sync
+  AllInOneDisable <all-in-one service> <OA service> <user>   disable the user in the all-in-one sync";
 
         public static int Main(string[] args)
         {
@@ -22,6 +26,12 @@ namespace LoginHost
             {
                 if (args.Length == 6 && args[0] == "ADUser")
                     return ADUser(args);
+                if (args.Length == 5 && args[0] == "ADUsers")
+                    return ADUsers(args);
+                if ((args.Length == 5 || args.Length == 6) && args[0] == "ADOrgs")
+                    return ADOrgs(args);
+                if ((args.Length == 5 && args[0] == "AllInOnePassword") || (args.Length == 4 && args[0] == "AllInOneDisable"))
+                    return AllInOneUser(args);
                 AuthenticationMode mode;
                 if (args.Length < 3 || !Enum.TryParse(args[0], out mode))
                 {
@@ -78,6 +88,32 @@ namespace LoginHost
             }
             foreach (DataColumn column in user.Columns)
                 Console.WriteLine(column.ColumnName + ": " + user.Rows[0][column]);
+            return 0;
+        }
+
+        static int ADUsers(string[] args)
+        {
+            ADClass ad = new ADClass(args[2], args[1], args[3], args[4]);
+            foreach (DataRow user in ad.GetAllUser().Tables["Users"].Rows)
+                Console.WriteLine(user["cn"]);
+            return 0;
+        }
+
+        static int ADOrgs(string[] args)
+        {
+            ADClass ad = new ADClass(args[2], args[1], args[3], args[4]);
+            Console.WriteLine(args.Length == 6 ? ad.GetChildOrgSchema(args[5]) : ad.GetOriOrgSchema());
+            return 0;
+        }
+
+        /// <summary>The all-in-one service address is given for an all-in-one user; "" sends to the OA service alone.</summary>
+        static int AllInOneUser(string[] args)
+        {
+            if (args[0] == "AllInOnePassword")
+                AllInOne.ChangeUserPassword(args[1], args[3], args[4], args[2], args[1].Length > 0);
+            else
+                AllInOne.SetUserState(args[1], args[3], args[2], args[1].Length > 0);
+            Console.WriteLine("OK");
             return 0;
         }
     }
