@@ -79,16 +79,17 @@ namespace Tests
 
         /// <summary>
         /// The main window as the program opens it: install root, stand-ins, Program.Main's start steps
-        /// (install root, licence mode: no file, online; ERP version), its own login in Load; the release notes flag off.
+        /// (install root, licence mode: no file, online; ERP version), its own login in Load; the release notes flag
+        /// (UserSet.xml ToolsFOpen) off unless asked for.
         /// </summary>
-        public static FrmMainN Main(List<string> shown = null)
+        public static FrmMainN Main(List<string> shown = null, bool releaseNotes = false)
         {
             ErpRoot.Install();
             Servers();
             Common._portName = RegistryHelper.GetRegistryData(Microsoft.Win32.Registry.LocalMachine, "SOFTWARE\\Selsaro\\WF\\V8.700\\Install\\CurrentInstPath\\", "");
             checkMode.CheckLoginMode();
             CheckVersion.CheckVersions();
-            RWxml.SetAppSetting(Path.Combine(Application.StartupPath, "UserSet.xml"), "ToolsFOpen", "0");
+            RWxml.SetAppSetting(Path.Combine(Application.StartupPath, "UserSet.xml"), "ToolsFOpen", releaseNotes ? "1" : "0");
             FrmMainN main = new FrmMainN();
             List<string> texts = Dismissing(() => { main.Show(); Application.DoEvents(); });
             if (shown != null) shown.AddRange(texts);

@@ -61,12 +61,9 @@ namespace Tests
         [Fact]
         public void ReleaseNotesShowOnceClearTheFlagAndTheUpdatedSettingsReplaceTheInstalledOnes()
         {
-            string userSet = Path.Combine(Application.StartupPath, "UserSet.xml");
-            Common._portName = ErpRoot.Install(); // the root Program.Main reads from the registry
-            Lorro.Servers();
-            RWxml.SetAppSetting(userSet, "ToolsFOpen", "1");
+            string root = ErpRoot.Install();
             // What an upgrade leaves: the settings it saved in BQUpdates\xml, the old ones in the install folder.
-            string saved = Path.Combine(Common._portName, "BQUpdates", "xml"), installed = Path.Combine(Common._portName, "ServiceTools", "LorroLin", "xml");
+            string saved = Path.Combine(root, "BQUpdates", "xml"), installed = Path.Combine(root, "ServiceTools", "LorroLin", "xml");
             Directory.CreateDirectory(Path.Combine(saved, "001"));
             File.WriteAllText(Path.Combine(saved, "001", "GLData.xml"), "saved");
             Directory.CreateDirectory(installed);
@@ -83,17 +80,18 @@ namespace Tests
                     }
                 };
                 ok.Start();
-                using (FrmMainN main = new FrmMainN())
+                var shown = new List<string>();
+                using (FrmMainN main = Lorro.Main(shown, releaseNotes: true))
                 {
-                    Assert.Empty(Lorro.Dismissing(() => { main.Show(); Application.DoEvents(); }));
+                    Assert.Empty(shown);
                     Assert.False(main.IsDisposed);
                 }
             }
             Assert.Equal(1, notes);
-            Assert.Equal("0", RWxml.GetAppSetting(userSet, "ToolsFOpen"));
+            Assert.Equal("0", RWxml.GetAppSetting(Path.Combine(Application.StartupPath, "UserSet.xml"), "ToolsFOpen"));
             Assert.Equal("saved", File.ReadAllText(Path.Combine(installed, "001", "GLData.xml")));
             Assert.False(File.Exists(Path.Combine(installed, "old.xml")));
-            Directory.Delete(Path.Combine(Common._portName, "BQUpdates"), true);
+            Directory.Delete(Path.Combine(root, "BQUpdates"), true);
         }
 
         [Fact]

@@ -19,8 +19,7 @@ namespace SqlServer
 
     /// <summary>
     /// Messages: PRELOGIN (answered: encryption not supported), LOGIN7 (LOGINACK, ENVCHANGE, DONE), SQL batch, RPC
-    /// (sp_executesql; any other procedure does not exist: error 2812), attention.
-    /// Results: COLMETADATA/ROW/DONE.
+    /// (sp_executesql; any other procedure does not exist: error 2812), attention. Results: COLMETADATA/ROW/DONE.
     /// </summary>
     sealed class Session
     {
