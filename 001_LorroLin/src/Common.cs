@@ -79,7 +79,14 @@ namespace LorroLin
         public static double ToolsVersion
         {
             get { return Convert.ToDouble( ConfigurationManager.AppSettings["ToolsVersion"]); }
-            set { ConfigurationManager.AppSettings["ToolsVersion"] = _toolsVerison.ToString(); }
+            set
+            {
+                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                config.AppSettings.Settings.Remove("ToolsVersion");
+                config.AppSettings.Settings.Add("ToolsVersion", value.ToString());
+                config.Save(ConfigurationSaveMode.Modified);
+                ConfigurationManager.RefreshSection("appSettings");
+            }
         }
         /// <summary>
         /// 程序程序文件夹版本
