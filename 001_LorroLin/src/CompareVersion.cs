@@ -228,11 +228,11 @@ namespace LorroLin
 
                 if (Convert.ToDouble(LoginAccinfo._versionFlag) >= 15)
                 {
-                    filepath = productDir + "\\Framework\\" + Common.LoginControlName;
+                    filepath = productDir + "\\Framework\\SelsaRo.U8.Framework.Login.UI.dll";
                     tarpath = productDir + "\\ServiceTools\\LorroLin\\SelsaRo.U8.Framework.Login.UI.dll";
                     System.IO.File.Copy(filepath, tarpath, true);
 
-                    filepath = productDir + "\\Framework\\" + Common.LoginControlName;
+                    filepath = productDir + "\\Framework\\securityAndCreditIdentity.dll";
                     tarpath = productDir + "\\ServiceTools\\LorroLin\\securityAndCreditIdentity.dll";
                     System.IO.File.Copy(filepath, tarpath, true);
                 }
