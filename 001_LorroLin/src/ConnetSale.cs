@@ -212,10 +212,13 @@ namespace LorroLin
             ci.ComputerName = System.Environment.MachineName;
 
             //操作系统
-            ManagementObjectSearcher OSsearcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT Caption FROM Win32_OperatingSystem");
-            foreach (ManagementObject obj in OSsearcher.Get())
+            using (ManagementObjectSearcher OSsearcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT Caption FROM Win32_OperatingSystem"))
+            using (ManagementObjectCollection osResults = OSsearcher.Get())
             {
-                ci.OSVersion = obj["Caption"].ToString();
+                foreach (ManagementObject obj in osResults)
+                {
+                    ci.OSVersion = obj["Caption"].ToString();
+                }
             }
 
             //登录用户名
@@ -226,14 +229,18 @@ namespace LorroLin
             ManagementObjectCollection moc;
             mc = new ManagementClass("Win32_NetworkAdapterConfiguration");
             moc = mc.GetInstances();
-            foreach (ManagementObject mo in moc)
+            using (mc)
+            using (moc)
             {
-                if (Convert.ToBoolean(mo["ipEnabled"]) == true)
+                foreach (ManagementObject mo in moc)
                 {
-                    IPMac myIPMac = new IPMac();
-                    myIPMac.IP = ((String[])(mo["IPAddress"]))[0];
-                    myIPMac.mac = mo["MacAddress"].ToString();
-                    ci.IPs.Add(myIPMac);
+                    if (Convert.ToBoolean(mo["ipEnabled"]) == true)
+                    {
+                        IPMac myIPMac = new IPMac();
+                        myIPMac.IP = ((String[])(mo["IPAddress"]))[0];
+                        myIPMac.mac = mo["MacAddress"].ToString();
+                        ci.IPs.Add(myIPMac);
+                    }
                 }
             }
             Entity.ShopPassport sPort = new Entity.ShopPassport();
