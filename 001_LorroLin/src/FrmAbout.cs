@@ -86,16 +86,20 @@ namespace LorroLin
 		}
 		public static string RunCmd(string command)
 		{ //执行命令
-			Process p=new Process();
-			p.StartInfo.FileName="cmd.exe";
-			p.StartInfo.Arguments="/c "+command;
-			p.StartInfo.UseShellExecute=false;
-			p.StartInfo.RedirectStandardInput=true;
-			p.StartInfo.RedirectStandardOutput=true;
-			p.StartInfo.RedirectStandardError=true;
-			p.StartInfo.CreateNoWindow=true; 
-			p.Start();
-            return p.StandardOutput.ReadToEnd();
+			using (Process p=new Process())
+			{
+				p.StartInfo.FileName="cmd.exe";
+				p.StartInfo.Arguments="/c "+command;
+				p.StartInfo.UseShellExecute=false;
+				p.StartInfo.RedirectStandardInput=true;
+				p.StartInfo.RedirectStandardOutput=true;
+				p.StartInfo.RedirectStandardError=true;
+				p.StartInfo.CreateNoWindow=true; 
+				p.Start();
+				string output = p.StandardOutput.ReadToEnd();
+				p.WaitForExit();
+				return output;
+			}
 		}
 
 		private void FrmAbout_Load(object sender, System.EventArgs e)
@@ -280,11 +284,13 @@ namespace LorroLin
 
 		private void btnSelectFile_Click(object sender, EventArgs e)
 		{
-			OpenFileDialog tempFiledlg = new OpenFileDialog();
-			if (tempFiledlg.ShowDialog() == DialogResult.OK)
+			using (OpenFileDialog tempFiledlg = new OpenFileDialog())
 			{
-				this.txtImportPath.Text = tempFiledlg.FileName;
-				Common._importFileName = tempFiledlg.FileName;
+				if (tempFiledlg.ShowDialog() == DialogResult.OK)
+				{
+					this.txtImportPath.Text = tempFiledlg.FileName;
+					Common._importFileName = tempFiledlg.FileName;
+				}
 			}
 		}
 
