@@ -228,6 +228,9 @@ namespace Tests
                 Lorro.Click(tax, "btnRemoveTFourCode_Click");
                 Lorro.Field<TabControl>(tax, "tabCodeSet").SelectedIndex = 1;
                 Move(tax, "txtFilterContent", "22210101", "btnAddThreeCode_Click");
+                // An input-VAT account already chosen is not offered again.
+                Lorro.Click(tax, "BtnFilter_Click");
+                Assert.Empty(all.Items);
                 List<string> shown = Lorro.Click(tax, "btnOK_Click");
                 Assert.Contains(shown, t => t.Contains("CP_LorroLin_CwGLTax"));
                 Assert.Equal("'6001'", RWxml.GetAppSetting(file, "cwInComeCode"));

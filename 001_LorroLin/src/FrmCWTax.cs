@@ -305,9 +305,10 @@ namespace LorroLin
             getSelRecord();
             String sql;
             // The filter matches the code-plus-name text with the user's text, with quotes
-            // doubled. Accounts already chosen as income, output VAT or income tax stay excluded.
+            // doubled. Accounts already chosen as income, output VAT, income tax or input VAT stay
+            // excluded.
             sql = "select ccode + '【 ' + ccode_name   + '】 '  from code where   iyear =  '" + LoginAccinfo._iyear + "'   and     ccode + '【 ' + ccode_name   + '】 '   like '%" + txtFilterContent.Text.Trim().Replace("'", "''") + "%'  and  ccode not in (" + selMInComeCode + "," + selQInComeCode + "," + selMInCostCode +
-                  ")  order by 1";
+                  "," + selQInComeJXCode + ")  order by 1";
             LoadlbValue(clbAllCode, sql);
             ckboxAll.Checked = false;
         }
@@ -651,7 +652,7 @@ namespace LorroLin
         private void QueryResult()     
         {
             // The script below creates the stored procedure CP_LorroLin_CwGLTax on every query. The
-            // finally block drops it again, so these two steps must stay paired.
+            // settings branch or the finally block drops it again, so these steps must stay paired.
             SqlHelper.StopTrace(LoginAccinfo._connection);     //关闭SQL跟踪命令
             SqlHelper.ExecPro("Sql/CwGLTax.sql", LoginAccinfo._connection);         //执行数据库脚本
             // A list shorter than three characters holds no account code: the empty-list marker
@@ -664,6 +665,7 @@ namespace LorroLin
                 PlUserSet.Top = plLine1.Top + plLine1.Height;
                 PlUserSet.Visible = true;
                 PlUserSet.BringToFront();
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CwGLTax') Drop  Procedure CP_LorroLin_CwGLTax  ");
             }
             else
             {
