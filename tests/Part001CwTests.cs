@@ -204,7 +204,7 @@ namespace Tests
         public void ArApAnalysisEndsAtItsMissingProcedure()
         {
             Saved("APARData.xml", "cwFeeAccount", "001", "cwAPARSGetCode", "'1122'", "cwAPARSPayCode", "'2202'");
-            EndsAtMissingProcedure("BtnCWCorrespondenceQuery_Click", typeof(FrmCwCorrespondenceQuery), null, "CP_LorroLin_CWArAp", "CP_LorroLin_CWAPAR");
+            EndsAtMissingProcedure("BtnCWCorrespondenceQuery_Click", typeof(FrmCwCorrespondenceQuery), null, "CP_LorroLin_CWArAp");
         }
 
         // ---- FrmCWTax (tax burden)
@@ -264,7 +264,7 @@ namespace Tests
 
         /// <summary>Opens the screen with its settings saved and asserts that its analysis reached its procedure call, was told
         /// the procedure does not exist (the script that makes it is hidden), and dropped that procedure, or the one it names.</summary>
-        static void EndsAtMissingProcedure(string button, Type type, string loadError, string procedure, string dropped = null)
+        static void EndsAtMissingProcedure(string button, Type type, string loadError, string procedure)
         {
             using (FrmMainN main = Lorro.Main())
             {
@@ -279,7 +279,7 @@ namespace Tests
                 Assert.Contains(shown, t => t.Contains("Could not find stored procedure '" + procedure + "'."));
                 List<string> trace = Lorro.SqlTrace.Skip(from).ToList();
                 Assert.Contains("exec " + procedure, trace);
-                Assert.Equal(dropped ?? procedure, Assert.Single(trace.SelectMany(t => Regex.Matches(t, @"drop\s+procedure\s+(\w+)", RegexOptions.IgnoreCase).Cast<Match>())).Groups[1].Value);
+                Assert.Equal(procedure, Assert.Single(trace.SelectMany(t => Regex.Matches(t, @"drop\s+procedure\s+(\w+)", RegexOptions.IgnoreCase).Cast<Match>())).Groups[1].Value);
             }
         }
 

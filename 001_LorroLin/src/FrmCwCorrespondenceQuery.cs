@@ -431,6 +431,7 @@ namespace LorroLin
                 PlUserSet.Top = plLine1.Top + plLine1.Height ;
                 PlUserSet.Visible = true;
                 PlUserSet.BringToFront();
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CWArAp') Drop  Procedure CP_LorroLin_CWArAp  ");
             }
 
             else
@@ -572,7 +573,7 @@ namespace LorroLin
                     }
 
                     SqlHelper.StopTrace(LoginAccinfo._connection);
-                    SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CWAPAR') Drop  Procedure CP_LorroLin_CWAPAR  ");
+                    SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CWArAp') Drop  Procedure CP_LorroLin_CWArAp  ");
                 }
             }
         }
