@@ -355,6 +355,7 @@ namespace LorroLin
                 PlUserSet.Top = plLine1.Top + plLine1.Height;
                 PlUserSet.Visible = true;
                 PlUserSet.BringToFront();
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CwGL') Drop  Procedure CP_LorroLin_CwGL  ");//清空存储过程
             }
             else
             {
@@ -556,10 +557,6 @@ namespace LorroLin
                         cmd.Dispose();
 
                         QueryFlag = true;
-                        // QueryWay goes back to "All" after every successful query. A radio button
-                        // sets "Part" or "PartOther" just before the query it triggers, so a plain
-                        // query button press always refreshes everything.
-                        QueryWay = "All";
                         // From here on, query clicks take the threaded path, and the finally block
                         // resets the button caption.
                         isFirstQuery = false;
@@ -591,6 +588,10 @@ namespace LorroLin
                     SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_CwGL') Drop  Procedure CP_LorroLin_CwGL  ");//清空存储过程
                 }
             }
+            // QueryWay goes back to "All" after every query. A radio button sets "Part" or
+            // "PartOther" just before the query it triggers, so a plain query button press always
+            // refreshes everything.
+            QueryWay = "All";
         }
 
         /// <summary>
@@ -1043,7 +1044,7 @@ namespace LorroLin
 
             // The filter matches anywhere in the displayed "code【name】" text. Quotes in the typed
             // text are doubled so that they stay inside the LIKE literal.
-            string proce = "select ccode + '【 ' + ccode_name   + '】 '  from code where   iyear =  '" + LoginAccinfo._iyear + "'   and  cclass in ('费用','支出','损益')  and    ccode + '【 ' + ccode_name   + '】 '   like '%" + tbFilterContent.Text.Trim().Replace("'", "''") + "%'    and  ccode not in (" + selSaleCode + ")  and  ccode not in (" + selManageCode + ")  and  ccode not in (" + selFinanceCode + ")  order by 1";
+            string proce = "select ccode + '【 ' + ccode_name   + '】 '  from code where   iyear =  '" + LoginAccinfo._iyear + "'   and  cclass in ('费用','支出','损益')  and  bproperty = 1 and    ccode + '【 ' + ccode_name   + '】 '   like '%" + tbFilterContent.Text.Trim().Replace("'", "''") + "%'    and  ccode not in (" + selSaleCode + ")  and  ccode not in (" + selManageCode + ")  and  ccode not in (" + selFinanceCode + ")  order by 1";
             LoadlbValue(clbAllCode, proce);
             // The list was just reloaded with nothing checked, so select-all is reset to match.
             ckboxAll.Checked = false;
