@@ -256,12 +256,13 @@ namespace LorroLin
 
         private void btnSelectFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog1 = new OpenFileDialog();
-
-            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
             {
-                txtFiles.Text = openFileDialog1.FileName;
-                importFileName = openFileDialog1.FileName;                
+                if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    txtFiles.Text = openFileDialog1.FileName;
+                    importFileName = openFileDialog1.FileName;                
+                }
             }
         }
 
