@@ -35,6 +35,16 @@ namespace Tests
                 Lorro.Click(buding, "HRReturn_Click");
                 Assert.True(buding.IsDisposed);
                 Assert.IsType<FrmKWD>(panelm.Controls.OfType<Form>().First(f => !f.IsDisposed && f.Visible));
+                // Without the ERP's version in the registry both screens still open.
+                string version = LoginAccinfo._versionFlag;
+                LoginAccinfo._versionFlag = "";
+                try
+                {
+                    menu = panelm.Controls.OfType<FrmKWD>().Single(f => !f.IsDisposed);
+                    Assert.Equal("U8V", Lorro.Field<ComboBox>(Lorro.Open(menu, "BtnToolskwd_Click", typeof(FrmKWDkwds)), "cmbVersion").Text);
+                    Assert.Equal("U8V", Lorro.Field<ComboBox>(Lorro.Open(menu, "BtnToolsBuDing_Click", typeof(FrmKWDBuDing)), "cmbVersion").Text);
+                }
+                finally { LoginAccinfo._versionFlag = version; }
             }
         }
 

@@ -151,16 +151,22 @@ namespace LorroLin
                 // Keeps the login version only up to one digit after the first dot, so "13.01"
                 // becomes "13.0" and the box shows "U8V13.0". The same cut is used for both
                 // lookups and the query.
-                cmbVersion.Text = "U8V" + LoginAccinfo._versionFlag.Substring(0, LoginAccinfo._versionFlag.IndexOf(".") + 2);
+                cmbVersion.Text = "U8V" + VersionCut(LoginAccinfo._versionFlag);
                 string sSQL;
                 if (LoginAccinfo._versionFlag != "")
-                    sSQL = "select distinct productline  from  SpusmsData  where versionflag  like '%" + LoginAccinfo._versionFlag.Substring(0, LoginAccinfo._versionFlag.IndexOf(".") + 2).Replace("'", "''") + "%'  order by  1 ";  //领域
+                    sSQL = "select distinct productline  from  SpusmsData  where versionflag  like '%" + VersionCut(LoginAccinfo._versionFlag).Replace("'", "''") + "%'  order by  1 ";  //领域
                 else
                     sSQL = "select distinct productline  from  SpusmsData  order by  1 ";  //领域
 
                 cmbAdditem(cmbField, sSQL);  //领域
             #endregion
 
+        }
+
+        internal static string VersionCut(string v)
+        {
+            int dot = v.IndexOf(".");
+            return dot < 0 ? v : v.Substring(0, Math.Min(v.Length, dot + 2));
         }
 
         private void cmbField_SelectedIndexChanged(object sender, EventArgs e)
@@ -171,7 +177,7 @@ namespace LorroLin
             cmdMoudule.Text = "";
             cmdMoudule.Items.Clear();
             if (LoginAccinfo._versionFlag != "" && cmbField.Text != "")
-                sSQL1 = "select distinct mouduleInfo  from  SpusmsData  where versionflag  like '%" + LoginAccinfo._versionFlag.Substring(0, LoginAccinfo._versionFlag.IndexOf(".") + 2).Trim().Replace("'", "''")
+                sSQL1 = "select distinct mouduleInfo  from  SpusmsData  where versionflag  like '%" + VersionCut(LoginAccinfo._versionFlag).Trim().Replace("'", "''")
                         + "%'   and   productline =  '" + cmbField.Text.Trim().Replace("'", "''") + "'  order by  1 ";
             // No lookup runs when the version or the product line is empty. In that case the
             // module list stays empty.
@@ -229,7 +235,7 @@ namespace LorroLin
                     #region  序列化参数
                     spusQuery spusquery = new spusQuery();
                     spusquery.ProName = "CP_SPData_Query_BQ";
-                    spusquery.spusFlag = LoginAccinfo._versionFlag.Substring(0, LoginAccinfo._versionFlag.IndexOf(".") + 2).Trim();
+                    spusquery.spusFlag = VersionCut(LoginAccinfo._versionFlag).Trim();
                     spusquery.spusLine = cmbField.Text == null ? "" : cmbField.Text;
                     spusquery.spusmsMoudle = cmdMoudule.Text == null ? "" : cmdMoudule.Text;
                     
@@ -239,7 +245,7 @@ namespace LorroLin
                         // the rest of the text. "a b c d" gives "a", "b" and "c d". Repeated
                         // spaces do not produce empty keywords.
                         string[] def = txtQC.Text.Split(new char[1] { ' ' },3 ,StringSplitOptions.RemoveEmptyEntries);
-                        spusquery.spusDef1 = def[0];
+                        spusquery.spusDef1 = def.Length >= 1 ? def[0] : "";
                         // Missing second or third keywords are sent as empty strings, never null,
                         // so the JSON always carries all three fields.
                         spusquery.spusDef2 = def.Length >= 2 ? def[1] : "";
@@ -401,6 +407,7 @@ namespace LorroLin
                 // The hint label is aligned to the query button's right edge while the keyword box
                 // is empty.
                 sLabel3.Left = BtnQuery.Left + BtnQuery.Width - sLabel3.Width; 
+                sLabel3.Visible = true;
             }
             else
             { 
