@@ -142,7 +142,7 @@ namespace LorroLin
         }
         private void Getvalue()
         {            
-            cmbVersion.Text = "U8V" + LoginAccinfo._versionFlag.Substring(0,LoginAccinfo._versionFlag.IndexOf(".")+2);
+            cmbVersion.Text = "U8V" + FrmKWDBuDing.VersionCut(LoginAccinfo._versionFlag);
             //加载领域
             string strsql;
             strsql = "select   kProductField from KD_Data  where kProductLine = 'U8'  group by  kProductField order by COUNT(*) desc  ";
@@ -332,7 +332,7 @@ namespace LorroLin
         private void BtnCopytxt_Click(object sender, EventArgs e)
         {
             Clipboard.Clear();//先清空剪贴板，然后重新存放数据
-            Clipboard.SetDataObject(rtxtDetail.Text.Replace(" ","\r\n"));
+            Clipboard.SetDataObject(rtxtDetail.Text.Replace("\n","\r\n"));
             
         }
 
