@@ -99,14 +99,20 @@ namespace Tests
         {
             using (FrmMainN main = Lorro.Main())
             {
-                Dictionary<string, string> old = Lorro.LoginAs("UserId", "demo2");
+                Dictionary<string, string> old = Lorro.LoginAs("UserId", "demo2", "IsAdmin", "1", "AccID", "001");
                 try
                 {
                     Assert.Empty(Lorro.Click(main, "btnReLogon_Click"));
                     Assert.Contains("用户：demo2(演示主管)", Lorro.Field<Label>(main, "lAccInfo").Text);
                     Assert.Equal(2, Lorro.Field<ComboBox>(main, "cbbAccInfo").Items.Count);
+                    // A refused non-supervisor leaves the session of the user before.
+                    string connection = LoginAccinfo._connection;
+                    Lorro.LoginAs("UserId", "clerk", "IsAdmin", "0", "AccID", "002");
+                    Assert.Equal(new[] { "操作员非账套主管，不能操作此工具！" }, Lorro.Click(main, "btnReLogon_Click"));
+                    Assert.Equal("demo2(演示主管)", LoginAccinfo._userData);
+                    Assert.Equal(("001", connection), (LoginAccinfo._accID, LoginAccinfo._connection));
                 }
-                finally { Lorro.LoginAs("UserId", old["UserId"]); }
+                finally { Lorro.LoginAs("UserId", old["UserId"], "IsAdmin", old["IsAdmin"], "AccID", old["AccID"]); }
             }
         }
 

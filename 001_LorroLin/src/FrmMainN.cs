@@ -213,6 +213,7 @@ namespace LorroLin
         {
             try
             {
+                LogoCancel = false;
                 clsLogin login = new clsLogin();
                 if (login.login("DP"))
                 {
@@ -221,6 +222,13 @@ namespace LorroLin
                     lCustomer.Text = "";
                     lSPSDate.Visible = false;
                     UserData UserInfo = login.GetLoginInfo();
+                    // Only account supervisors may go on. The check comes before LoginAccinfo is
+                    // filled in, so a refusal keeps the previous values in place.
+                    if (!UserInfo.IsAdmin)
+                    {
+                        new FrmMsgboxN("操作员非账套主管，不能操作此工具！", "登录", MessageBoxButtons.OK).ShowDialog();
+                        return false;
+                    }
                     LoginAccinfo._barCode = UserInfo.BarCode;
                     LoginAccinfo._accID = UserInfo.AccID;
                     LoginAccinfo._accName = UserInfo.AccName;
@@ -242,13 +250,6 @@ namespace LorroLin
                     lAccInfo.Text = "账套：" + UserInfo.AccID + "(" + UserInfo.AccName + ")" + string.Format("  ") + " 用户：" + LoginAccinfo._userData;
                     lLogonDate.Left = this.lAccInfo.Left + this.lAccInfo.Width + 20;
                     lLogonDate.Text = "登录日期：" + LoginAccinfo._loginDate;
-                    // Only account supervisors may go on. This check comes after LoginAccinfo has
-                    // already been filled in, so a refusal leaves the new user's values in place.
-                    if (!LoginAccinfo._isadmin)
-                    {
-                        new FrmMsgboxN("操作员非账套主管，不能操作此工具！", "登录", MessageBoxButtons.OK).ShowDialog();
-                        return false;
-                    }
                     //获取服务码
                     RightServerHead servers = new RightServerHead(UserInfo.Customer);
                     LoginAccinfo._serviceCode = servers.SDSerial;  //服务码，跟服务有关系
@@ -515,7 +516,7 @@ namespace LorroLin
             //锁定的解除
             delQuerySQL();
             // A cancelled or refused relogin returns here after the temporary procedures are
-            // already dropped. The old session values stay, or those written before the refusal.
+            // already dropped. The old session values stay.
             if (!LoginTools())
             {
                 return;
@@ -639,8 +640,9 @@ namespace LorroLin
                 sql = "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_YWProudctOrder') Drop  Procedure CP_LorroLin_YWProudctOrder  ";
                 SqlHelper.delCreateObjects(LoginAccinfo._connection, sql);
             }
-            catch
+            catch (Exception ex)
             {
+                new FrmMsgboxN(ex.Message, "提示").ShowDialog();
                 Application.Exit();
                 return;
             }
@@ -763,6 +765,8 @@ namespace LorroLin
                 return;
             SqlHelper.StopTrace(LoginAccinfo._connection);
             SqlHelper.ExecPro("Sql/LoginAbout.sql", LoginAccinfo._connection);
+            string oldConnection = LoginAccinfo._connection;
+            QueryFlag = false;
             try
             {
                 // The first 18 characters of the stored connection string are skipped because it
@@ -839,7 +843,7 @@ namespace LorroLin
                     getUseLogs getlogs = new getUseLogs();
                     getlogs.WriteToolsLoginlog(Common.ToolsLogURL + "/InsertBQ_GetUseLogs", LoginAccinfo._barCode, LoginAccinfo._serviceCode, "切换账套", QueryFlag);
                     SqlHelper.StopTrace(LoginAccinfo._connection);
-                    SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_LoginAbout') Drop  Procedure CP_LorroLin_LoginAbout ");
+                    SqlHelper.delCreateObjects(oldConnection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_LoginAbout') Drop  Procedure CP_LorroLin_LoginAbout ");
                 }
 
             }
