@@ -677,6 +677,12 @@ namespace LorroLin
         {
             SqlHelper.StopTrace(LoginAccinfo._connection); 
             SqlHelper.ExecPro("Sql/Tools/ToolsFAbCheck.sql",LoginAccinfo._connection);
+
+            lbBalance.Visible = false;
+            lbDeprT.Visible = false;
+            lbDepr.Visible = false;
+            sLabel6.Visible = false;
+            BtnSRepair.Enabled = false;
             
             try
             {
