@@ -66,10 +66,13 @@ namespace LorroLin
                 sLabel1.Top = 0;
                 plLine1.Top = sLabel1.Height + 1;
             }
-            // The divider and the title are always placed upward from panel4's final top, each
-            // with a 5-pixel gap.
-            plLine1.Top = panel4.Top - plLine1.Height - 5;
-            sLabel1.Top = plLine1.Top - sLabel1.Height - 5;
+            else
+            {
+                // Otherwise the divider and the title are placed upward from panel4's top, each
+                // with a 5-pixel gap.
+                plLine1.Top = panel4.Top - plLine1.Height - 5;
+                sLabel1.Top = plLine1.Top - sLabel1.Height - 5;
+            }
             //折叠按钮
             Btnfold.Caption = "展开";
 
@@ -140,13 +143,16 @@ namespace LorroLin
                         dgvData2.AlternatingRowsDefaultCellStyle.BackColor = SystemColors.Control;
                         dgvData2.AllowUserToAddRows = false;
                         // Repair is unlocked only when the check finds mismatch rows in table 2. A
-                        // check that finds none leaves the flag as it was.
+                        // check that finds none locks it again.
                         repairFlag = true;
                         dgvData2.DataSource = ds.Tables[2];
                         this.setDataGrid(dgvData2);
                     }
                     else
+                    {
                         dgvData2.DataSource = null;
+                        repairFlag = false;
+                    }
 
                 }
 
