@@ -123,14 +123,8 @@ namespace Tests
             using (FrmMainN main = Lorro.Main())
             {
                 FrmToolsIASummary ia = (FrmToolsIASummary)Lorro.Open(Lorro.Page<FrmTools>(main), "BtnToolsIASummary_Click", typeof(FrmToolsIASummary));
-                int from = Lorro.SqlTrace.Count;
-                // isSupportTools has no catch and the buttons call it outside their try: the error goes to the unhandled-exception handler.
-                foreach (string handler in new[] { "BtnQuery_Click", "BtnRepair_Click" })
-                {
-                    var e = Assert.Throws<TargetInvocationException>(() => Lorro.Click(ia, handler));
-                    Assert.Equal(2812, Assert.IsType<SqlException>(e.InnerException).Number);
-                }
-                List<string> sent = Lorro.SqlTrace.Skip(from).ToList();
+                List<string> sent, shown = Run(ia, out sent, "BtnQuery_Click", "BtnRepair_Click");
+                Assert.Equal(2, shown.Count(s => s.Contains("Could not find stored procedure 'CP_ToolsIASummary'.")));
                 Assert.Equal(2, sent.Count(s => s == "exec CP_ToolsIASummary"));
                 Assert.Equal(2, sent.Count(s => s.Contains("Drop  Procedure CP_ToolsIASummary")));
                 Assert.True(Lorro.Field<Button>(ia, "BtnRepair").Enabled);

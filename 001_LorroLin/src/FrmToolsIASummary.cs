@@ -203,8 +203,8 @@ namespace LorroLin
             Boolean isSupport=false;
             SqlHelper.StopTrace(LoginAccinfo._connection);
             SqlHelper.ExecPro(@"Sql/Tools/ToolsIASummary.sql", LoginAccinfo._connection);
-            // There is no catch here, so a database error reaches the caller after the procedure
-            // has been dropped.
+            // A database error is shown to the user and the check reports no support; the
+            // procedure is still dropped in the finally block.
             try
             {
                 using (SqlConnection conn = new SqlConnection("" + LoginAccinfo._connection.Substring(18) + ""))
@@ -235,6 +235,11 @@ namespace LorroLin
                     }
 
                 }
+            }
+            catch (Exception ex)
+            {
+                isSupport = false;
+                new FrmMsgboxN(ex.Message, "重算存货总账").ShowDialog();
             }
             finally
             {
