@@ -175,7 +175,7 @@ namespace LorroLin
                 // take over the mouse.
                 SkinTools.Win32.ReleaseCapture();
                 // 0x112 is WM_SYSCOMMAND.
-                SkinTools.Win32.SendMessage(this.Handle, 0x112, 0xF009, 0);
+                SkinTools.Win32.SendMessage(this.Handle, 0x112, 0xF012, 0);
             }
         }
 
