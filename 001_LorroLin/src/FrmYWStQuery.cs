@@ -37,6 +37,7 @@ namespace LorroLin
         /// </summary>
         private Boolean isQueryFlag = false;
         private Boolean QueryType = false;
+        private readonly Font rowHeaderFont = new Font("微软雅黑", 6);
         private string DadAccuntPeriod = "0-30天";
         private string MonthValue = "0";
         private bool isExpand = false;
@@ -83,7 +84,7 @@ namespace LorroLin
             for (int i = 0; i < e.RowCount; i++)
             {
                 this.sdgStTransAnalysis.Rows[e.RowIndex + i].HeaderCell.Value = (e.RowIndex + i + 1).ToString();
-                this.sdgStTransAnalysis.Rows[e.RowIndex + i].HeaderCell.Style.Font = new Font("微软雅黑", 6);
+                this.sdgStTransAnalysis.Rows[e.RowIndex + i].HeaderCell.Style.Font = rowHeaderFont;
                 this.sdgStTransAnalysis.Rows[e.RowIndex + i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             }
             // The row header is widened in steps as the row count gains digits, so that the row
@@ -415,10 +416,6 @@ namespace LorroLin
                     // Once set, QueryFlag stays true for later queries, and its value is passed to
                     // the usage log below.
                     QueryFlag = true;
-                    // After every successful query the mode is reset to "All". A radio-button
-                    // "Part" refresh therefore affects only that one query, and the next button
-                    // press reloads everything.
-                    QueryWay = "All";
                     isFirstQuery = false;
                 }
             }
@@ -454,6 +451,9 @@ namespace LorroLin
                 // query relies on ExecPro above to recreate it.
                 SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_YWST') Drop  Procedure CP_LorroLin_YWST  ");
             }
+            // After every query the mode is reset to "All". A radio-button "Part" refresh
+            // therefore affects only that one query, and the next button press reloads everything.
+            QueryWay = "All";
         }
 
         /// <summary>
@@ -691,7 +691,10 @@ namespace LorroLin
             dgvJobs.TopLeftHeaderCell.Style.Font = new Font("微软雅黑", 8);
             dgvJobs.TopLeftHeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
             if (dgvJobs.Name == "sdgStTransAnalysis")
+            {
+                sdgStTransAnalysis.RowsAdded -= new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.sdgStTransAnalysis_RowsAdded);
                 sdgStTransAnalysis.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.sdgStTransAnalysis_RowsAdded);
+            }
             dgvJobs.ReadOnly = true;
         }
 
@@ -1016,7 +1019,7 @@ namespace LorroLin
                 else if (chtName.Name == "chtStMoney")
                 {
                     chtName.Top = plLine2.Top + plLine2.Height + 3;
-                    chtName.Height = Convert.ToInt32(0.3333333333333333 * (this.Height - plLine2.Top - plLine2.Height - 12));
+                    chtName.Height = Convert.ToInt32(Convert.ToInt32(0.3333333333333333 * (this.Height - plLine2.Top - plLine2.Height - 12)) * 1.2);
                     chtName.Left = 0;
                     chtName.Width = 3 * Convert.ToInt32(Convert.ToInt32(0.1 * this.Width));
                     chtName.BringToFront();
