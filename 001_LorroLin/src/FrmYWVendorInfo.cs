@@ -850,11 +850,11 @@ namespace LorroLin
                                 dgvSupplierAnalysis = null;
                             if (ds.Tables[2] != null)
                             {
-                                // The summary is written only while lbNote is non-empty.
+                                // The summary is written only when table 0 has a row.
                                 // LoadVendor clears lbNote when no item is found, so a missing
                                 // item leaves the summary out. The summary always reads row 0 of
                                 // table 2.
-                                if (lbNote.Text != "")
+                                if (ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
                                 {
                                     lbNote.Text = dtpStartDate.Text + " 至 " + dtpEndDate.Text + "， 存货：" + ds.Tables[2].Rows[0]["tctName"];
                                     lbNote.Text += "， 采购最高价为：" + ds.Tables[2].Rows[0]["HightPirce"];
@@ -950,7 +950,7 @@ namespace LorroLin
             plVendor.Visible = true;
             this.dgvInventoryAnalysis.Visible = false;
             this.dgvSupplierAnalysis.Visible = true;
-            plNote.Visible = true;
+            plNote.Visible = false;
             this.sLabel1.Text = "供应商名称";
         }
     }
