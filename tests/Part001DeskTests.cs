@@ -143,6 +143,13 @@ namespace Tests
                 List<string> shown = Lorro.Dismissing(() => report.Show());
                 Assert.Contains(shown, t => t.Contains("Could not find stored procedure 'CP_YearReports'"));
                 Assert.Contains("exec CP_YearReports", Lorro.SqlTrace.Skip(before));
+                // Back from the opening page shows the greeting page, and forward from there the opening page again.
+                foreach (string step in new[] { "BtnFeedbacks_Click", "btnNextTO_Click" })
+                {
+                    before = Lorro.SqlTrace.Count;
+                    Lorro.Click(report, step);
+                    Assert.Contains("exec CP_YearReports", Lorro.SqlTrace.Skip(before));
+                }
                 Lorro.Click(report, "sBtnCloseN1_Click");
                 Assert.True(report.IsDisposed);
             }

@@ -370,9 +370,9 @@ namespace LorroLin
                 this.slC03.Text = "加班最多人员：";
                 // When the total attendance is 0, the second and third tables are not read and "-"
                 // is shown instead.
-                this.sLabel3.Text = Convert.ToInt16(ds.Tables[0].Rows[0][0]) == 0 ? "-" : ds.Tables[1].Rows[0][0].ToString();
+                this.sLabel3.Text = Convert.ToDecimal(ds.Tables[0].Rows[0][0]) == 0 ? "-" : ds.Tables[1].Rows[0][0].ToString();
                 this.slC04.Text = "人均加班最多部门：";
-                this.sLabel4.Text = Convert.ToInt16(ds.Tables[0].Rows[0][0]) == 0 ? "-" : ds.Tables[2].Rows[0][0].ToString();
+                this.sLabel4.Text = Convert.ToDecimal(ds.Tables[0].Rows[0][0]) == 0 ? "-" : ds.Tables[2].Rows[0][0].ToString();
 
                 // Four rows with five gaps: a fifth of the height 518 leaves after four caption
                 // heights.
@@ -931,14 +931,14 @@ namespace LorroLin
         /// </summary>
         private void btnNextTO_Click(object sender, EventArgs e)
         {
-            // Values outside 0..8, such as -1 left by a step back from the opening page, restart
-            // the walk at the opening page.
-            if (mouduleCount >= 9||mouduleCount<0) mouduleCount = 0;
             // After a backward step mouduleCount sits one below the page shown, so 2 is added to
             // land one past it. For example, if WA was reached by going back, mouduleCount is 1,
             // and 1 + 2 = 3 makes the walk start at attendance.
             if (Dfalg == 2)
             { mouduleCount = mouduleCount + 2; Dfalg =1; }
+            // Values outside 0..8, such as 9 left once the greeting page was shown, restart
+            // the walk at the opening page.
+            if (mouduleCount >= 9||mouduleCount<0) mouduleCount = 0;
             for (int i = mouduleCount; i < 9; i++)
             {
                 if (i == 0) { QueryShow("DP"); mouduleCount = i + 1; return; }
