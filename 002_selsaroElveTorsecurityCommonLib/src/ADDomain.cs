@@ -96,9 +96,11 @@ namespace selsaro.ElveTor.security.CommonLib
                     theUser += "@" + DomainName;
                 }
 
-                DirectoryEntry entry = new DirectoryEntry(path, theUser, thePassword, AuthenticationTypes.Secure | AuthenticationTypes.ServerBind);
-                object o = entry.NativeObject;
-                result = true;
+                using (DirectoryEntry entry = new DirectoryEntry(path, theUser, thePassword, AuthenticationTypes.Secure | AuthenticationTypes.ServerBind))
+                {
+                    object o = entry.NativeObject;
+                    result = true;
+                }
             }
             catch (Exception e)
             {
