@@ -21,10 +21,12 @@ namespace selsaro.ElveTor.security.CommonLib
                 EventLog.CreateEventSource( source, "selsaroLog" );
             }
 
-            EventLog el = new EventLog();
-            el.Source = source;
-            
-            el.WriteEntry( errMsg , errType );
+            using ( EventLog el = new EventLog() )
+            {
+                el.Source = source;
+                
+                el.WriteEntry( errMsg , errType );
+            }
         }
 
         public static void WriteLog( string errMsg, EventLogEntryType errType )
@@ -34,9 +36,11 @@ namespace selsaro.ElveTor.security.CommonLib
                 EventLog.CreateEventSource( "selsaro_OrgUserRole", "错误日志" );
             }
 
-            EventLog el = new EventLog();
-            el.Source = "selsaro_OrgUserRole";
-            el.WriteEntry( errMsg, errType );
+            using ( EventLog el = new EventLog() )
+            {
+                el.Source = "selsaro_OrgUserRole";
+                el.WriteEntry( errMsg, errType );
+            }
         }
     }
 }
