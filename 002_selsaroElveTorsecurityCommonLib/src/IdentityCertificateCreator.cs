@@ -73,7 +73,7 @@ namespace selsaro.ElveTor.security.CommonLib
             if (typeInfo == null || typeInfo.Length == 0)
             {
                 string configFilePath = Path.Combine(Environment.SystemDirectory, @"UFCOMSQL\UFIDA.U8.Framework.LoginPlugin.config");
-                XmlTextReader reader = CustomTypeAlias.CreateXmlReader(configFilePath);
+                using (XmlTextReader reader = CustomTypeAlias.CreateXmlReader(configFilePath))
                 while (reader.Read())
                 {
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == "add")
