@@ -43,9 +43,8 @@ namespace UFIDA.U8.Portal.Options.Common
             object result = null;
             try
             {
-                // Opens the key writable even for reads, so on HKEY_LOCAL_MACHINE this can throw
-                // for a user without write rights.
-                RegistryKey rkIPData = root.OpenSubKey(key, true);
+                // Opens the key read-only, so reads work for a user without write rights.
+                RegistryKey rkIPData = root.OpenSubKey(key, false);
                 if (rkIPData != null)
                 {
                     result = rkIPData.GetValue(item);
