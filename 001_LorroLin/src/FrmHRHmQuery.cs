@@ -25,6 +25,7 @@ namespace LorroLin
         private bool isExpand = false;
         private bool isFirstQuery = true;
         private string exportChartName = "";//导出Chat的name
+        private readonly Font rowHeaderFont = new Font("微软雅黑", 6);
         ColorVar cv = new ColorVar();
         public FrmHRHmQuery()
         {
@@ -47,9 +48,7 @@ namespace LorroLin
             frmhr = frmHr;
             this.FrmMainpanelm = FrmMainpanelm;
             this.frmMainN = frmMainN;
-            // GetGridData adds this same handler again on every query, so after n queries it runs
-            // n + 1 times per added row. It only sets the header text, so the result stays the
-            // same.
+            // GetGridData removes this handler before adding it again, so only one stays attached.
             dgvJobs.RowsAdded += new DataGridViewRowsAddedEventHandler(dgvJobs_RowsAdded);
             LoadLocation();         //加载控件对应位置
         }
@@ -457,6 +456,7 @@ namespace LorroLin
             dgvJobs.TopLeftHeaderCell.Value = "序号";
             dgvJobs.TopLeftHeaderCell.Style.Font = new Font("微软雅黑", 8);
             dgvJobs.TopLeftHeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+            this.dgvJobs.RowsAdded -= new DataGridViewRowsAddedEventHandler(dgvJobs_RowsAdded);
             this.dgvJobs.RowsAdded += new DataGridViewRowsAddedEventHandler(dgvJobs_RowsAdded);
             dgvJobs.ReadOnly = true;
             lbJobs.Text = lcaption;
@@ -469,7 +469,7 @@ namespace LorroLin
                 // Numbers rows from 1 by their position, so rows added in one batch starting at
                 // index 5 get the labels 6, 7 and so on.
                 dgvJobs.Rows[e.RowIndex + i].HeaderCell.Value = (e.RowIndex + i + 1).ToString();
-                dgvJobs.Rows[e.RowIndex + i].HeaderCell.Style.Font = new Font("微软雅黑", 6);
+                dgvJobs.Rows[e.RowIndex + i].HeaderCell.Style.Font = rowHeaderFont;
                 dgvJobs.Rows[e.RowIndex + i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             }
         }
