@@ -29,6 +29,7 @@ namespace LorroLin
         private string QueryContent;
         private bool isExpand = false;
         private bool isFirstQuery = true;
+        private readonly Font rowHeaderFont = new Font("微软雅黑", 6F);
         private Panel plLine2;
         private Panel plLine1;
         private sButtonPic HRReturn;
@@ -462,10 +463,7 @@ namespace LorroLin
                     dataAdapter.Dispose();
                     dataSet.Dispose();
                     command.Dispose();
-                    // Each pass resets the mode to "All", so a radio-button refresh affects only
-                    // the query that follows it.
                     this.QueryFlag = true;
-                    this.QueryWay = "All";
                     // After the first pass, later queries show the "querying" caption and go
                     // through the worker thread. The first query, run during Load, executes
                     // directly on the UI thread.
@@ -504,6 +502,9 @@ namespace LorroLin
                 // the database. This relies on the script being run again before the next query.
                 SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_YWPu') Drop  Procedure CP_LorroLin_YWPu  ");
             }
+            // Each pass resets the mode to "All", so a radio-button refresh affects only
+            // the query that follows it.
+            this.QueryWay = "All";
         }
 
         //双柱图-业务员
@@ -649,15 +650,16 @@ namespace LorroLin
             dgvJobs.TopLeftHeaderCell.Value = "序号";
             dgvJobs.TopLeftHeaderCell.Style.Font = new Font("微软雅黑", 8F);
             dgvJobs.TopLeftHeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            // The constructor already attached these row-number handlers, and this attaches them
-            // again on every query. Each added row is therefore numbered once per attached
-            // handler. The values written are the same each time.
+            // The constructor already attached these row-number handlers, so each is removed
+            // before it is attached again and only one stays attached.
             if (dgvJobs.Name == "dgvSupplierAnalysis")
             {
+                dgvJobs.RowsAdded -= new DataGridViewRowsAddedEventHandler(this.dgvJobs_RowsAdded);
                 dgvJobs.RowsAdded += new DataGridViewRowsAddedEventHandler(this.dgvJobs_RowsAdded); //触发事件
             }
             else
             {
+                dgvInTimeRate.RowsAdded -= new DataGridViewRowsAddedEventHandler(this.dgvJob_RowsAdded);
                 dgvInTimeRate.RowsAdded += new DataGridViewRowsAddedEventHandler(this.dgvJob_RowsAdded);
             }
             dgvJobs.ReadOnly = true;
@@ -669,7 +671,7 @@ namespace LorroLin
             for (int i = 0; i < e.RowCount; i++)
             {
                 this.dgvSupplierAnalysis.Rows[e.RowIndex + i].HeaderCell.Value = (e.RowIndex + i + 1).ToString();
-                this.dgvSupplierAnalysis.Rows[e.RowIndex + i].HeaderCell.Style.Font = new Font("微软雅黑", 6F);
+                this.dgvSupplierAnalysis.Rows[e.RowIndex + i].HeaderCell.Style.Font = rowHeaderFont;
                 this.dgvSupplierAnalysis.Rows[e.RowIndex + i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             }
             if (this.dgvSupplierAnalysis.RowCount < 100)
@@ -696,7 +698,7 @@ namespace LorroLin
             for (int i = 0; i < e.RowCount; i++)
             {
                 this.dgvInTimeRate.Rows[e.RowIndex + i].HeaderCell.Value = (e.RowIndex + i + 1).ToString();
-                this.dgvInTimeRate.Rows[e.RowIndex + i].HeaderCell.Style.Font = new Font("微软雅黑", 6F);
+                this.dgvInTimeRate.Rows[e.RowIndex + i].HeaderCell.Style.Font = rowHeaderFont;
                 this.dgvInTimeRate.Rows[e.RowIndex + i].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             }
             if (this.dgvInTimeRate.RowCount < 100)
