@@ -874,6 +874,7 @@ namespace LorroLin
                 PlUserSet.Top = plLine1.Top + plLine1.Height;
                 PlUserSet.Visible = true;
                 PlUserSet.BringToFront();
+                SqlHelper.delCreateObjects(LoginAccinfo._connection, "if exists(select * from sysobjects where xtype = 'P' and name = 'CP_LorroLin_ROE') Drop  Procedure CP_LorroLin_ROE  ");
                 return;
             }
             try
