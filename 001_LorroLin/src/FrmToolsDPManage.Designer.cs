@@ -40,8 +40,8 @@ namespace LorroLin
             this.BtnFilter = new SkinTools.sButton();
             this.sLabel4 = new SkinTools.sLabel();
             this.sLabel5 = new SkinTools.sLabel();
-            this.txt_Oper = new SkinTools.sTextBox();
             this.txt_Sub = new SkinTools.sTextBox();
+            this.txt_Oper = new SkinTools.sTextBox();
             this.lbSum = new System.Windows.Forms.Label();
             this.HRReturn = new SkinTools.Controls.sButtonPic();
             this.sLabel6 = new SkinTools.sLabel();
@@ -267,8 +267,8 @@ namespace LorroLin
             this.PanleOrder.Controls.Add(this.BtnFilter);
             this.PanleOrder.Controls.Add(this.sLabel4);
             this.PanleOrder.Controls.Add(this.sLabel5);
-            this.PanleOrder.Controls.Add(this.txt_Oper);
             this.PanleOrder.Controls.Add(this.txt_Sub);
+            this.PanleOrder.Controls.Add(this.txt_Oper);
             this.PanleOrder.Location = new System.Drawing.Point(316, 261);
             this.PanleOrder.Name = "PanleOrder";
             this.PanleOrder.Size = new System.Drawing.Size(410, 40);
@@ -314,23 +314,23 @@ namespace LorroLin
             this.sLabel5.TabIndex = 13;
             this.sLabel5.Text = "操作员";
             // 
-            // txt_Oper
-            // 
-            this.txt_Oper.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txt_Oper.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txt_Oper.Location = new System.Drawing.Point(215, 9);
-            this.txt_Oper.Name = "txt_Oper";
-            this.txt_Oper.Size = new System.Drawing.Size(104, 23);
-            this.txt_Oper.TabIndex = 12;
-            // 
             // txt_Sub
             // 
             this.txt_Sub.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txt_Sub.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txt_Sub.Location = new System.Drawing.Point(55, 9);
+            this.txt_Sub.Location = new System.Drawing.Point(215, 9);
             this.txt_Sub.Name = "txt_Sub";
             this.txt_Sub.Size = new System.Drawing.Size(104, 23);
-            this.txt_Sub.TabIndex = 11;
+            this.txt_Sub.TabIndex = 12;
+            // 
+            // txt_Oper
+            // 
+            this.txt_Oper.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txt_Oper.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txt_Oper.Location = new System.Drawing.Point(55, 9);
+            this.txt_Oper.Name = "txt_Oper";
+            this.txt_Oper.Size = new System.Drawing.Size(104, 23);
+            this.txt_Oper.TabIndex = 11;
             // 
             // lbSum
             // 
@@ -450,8 +450,8 @@ namespace LorroLin
         private SkinTools.sButton BtnFilter;
         private SkinTools.sLabel sLabel4;
         private SkinTools.sLabel sLabel5;
-        private SkinTools.sTextBox txt_Oper;
         private SkinTools.sTextBox txt_Sub;
+        private SkinTools.sTextBox txt_Oper;
         private System.Windows.Forms.Label lbSum;
         private SkinTools.Controls.sButtonPic HRReturn;
         private SkinTools.sLabel sLabel6;

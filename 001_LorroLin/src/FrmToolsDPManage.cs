@@ -267,9 +267,9 @@ namespace LorroLin
 
         private void BtnFilter_Click(object sender, EventArgs e)
         {
-            // The text box named txt_Sub goes in as the first argument (cuserID) and txt_Oper as
+            // The text box named txt_Oper goes in as the first argument (cuserID) and txt_Sub as
             // the second (selModule); the argument order decides which filter each value drives.
-            DPMHandler(this.txt_Sub.Text.Trim(), this.txt_Oper.Text.Trim(),0, "","过滤");//刷新任务队列
+            DPMHandler(this.txt_Oper.Text.Trim(), this.txt_Sub.Text.Trim(),0, "","过滤");//刷新任务队列
         }
 
         private void BtnDelete_Click(object sender, EventArgs e)
