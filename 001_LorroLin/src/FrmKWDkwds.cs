@@ -174,8 +174,8 @@ namespace LorroLin
         {
             try
             {
-                getBDData dbaseO = new getBDData();
-                DataTable dtblsql = dbaseO.getBDValues(txtsql);
+                getBDData bdData = new getBDData();
+                DataTable dtblsql = bdData.getBDValues(txtsql);
 
                 if (dtblsql.Rows.Count > 0)
                 {
@@ -206,30 +206,30 @@ namespace LorroLin
             QueryFlag = false;
             try
             {
-                spusQuery srvO0 = new spusQuery();
+                spusQuery spusquery = new spusQuery();
                 //存储过程名称
-                srvO0.ProName = "CP_KWDData_Query_BQ";
-                srvO0.spusFlag = (object)cmbYear.Text == null ? "" : cmbYear.Text.Trim();
-                srvO0.spusLine = (object)cmbField.Text == null ? "" : cmbField.Text.Trim();
-                srvO0.spusmsMoudle = (object)cmdMoudule.Text == null ? "" : cmdMoudule.Text.Trim();
+                spusquery.ProName = "CP_KWDData_Query_BQ";
+                spusquery.spusFlag = cmbYear.Text == null ? "" : cmbYear.Text.Trim();
+                spusquery.spusLine = cmbField.Text == null ? "" : cmbField.Text.Trim();
+                spusquery.spusmsMoudle = cmdMoudule.Text == null ? "" : cmdMoudule.Text.Trim();
                 if (txtQC.Text != "")
                 {
-                    string[] stryyAry = txtQC.Text.Split(new char[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
-                    srvO0.spusDef1 = stryyAry.Length >= 1 ? stryyAry[0] : "";
-                    srvO0.spusDef2 = stryyAry.Length >= 2 ? stryyAry[1] : "";
-                    srvO0.spusDef3 = stryyAry.Length >= 3 ? stryyAry[2] : "";
+                    string[] keywords = txtQC.Text.Split(new char[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+                    spusquery.spusDef1 = keywords.Length >= 1 ? keywords[0] : "";
+                    spusquery.spusDef2 = keywords.Length >= 2 ? keywords[1] : "";
+                    spusquery.spusDef3 = keywords.Length >= 3 ? keywords[2] : "";
                 }
                 else
                 {
-                    srvO0.spusDef1 = "";
-                    srvO0.spusDef2 = "";
-                    srvO0.spusDef3 = "";
+                    spusquery.spusDef1 = "";
+                    spusquery.spusDef2 = "";
+                    spusquery.spusDef3 = "";
 
                 }
 
-                string strJson = Newtonsoft.Json.JsonConvert.SerializeObject(srvO0);
-                getBDData dbaseO = new getBDData();
-                DataSet dsRecord = dbaseO.getBDRecord(strJson);
+                string strJson = Newtonsoft.Json.JsonConvert.SerializeObject(spusquery);
+                getBDData bdData = new getBDData();
+                DataSet dsRecord = bdData.getBDRecord(strJson);
                 DdgView.DataSource = dsRecord.Tables[0];
                 plDetail.Visible = false;
                 QueryFlag = true;
