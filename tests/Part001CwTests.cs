@@ -317,12 +317,15 @@ namespace Tests
         /// <summary>Runs f, answering the save dialog it opens with the given path; tells the file name the dialog offered.</summary>
         static List<string> SavingAs(string path, Action<string> offered, Action f)
         {
+            int ticks = 0;
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
                     Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && d.Controls.OfType<Button>().Any(b => b.Text == "Save"));
-                    if (dialog == null) return;
+                    // Mono's dialog lists its last folder in the background; a Save pressed before that has
+                    // ended cuts the program's next dialog (its message) short, so wait a second first.
+                    if (dialog == null || ++ticks < 10) return;
                     timer.Stop();
                     ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.Text.EndsWith(".png"));
                     offered(name.Text);
