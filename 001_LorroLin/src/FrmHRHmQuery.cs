@@ -48,7 +48,7 @@ namespace LorroLin
             frmhr = frmHr;
             this.FrmMainpanelm = FrmMainpanelm;
             this.frmMainN = frmMainN;
-            // GetGridData removes this handler before adding it again, so only one stays attached.
+            // The row-number handler is attached here once; GetGridData does not attach it again.
             dgvJobs.RowsAdded += new DataGridViewRowsAddedEventHandler(dgvJobs_RowsAdded);
             LoadLocation();         //加载控件对应位置
         }
@@ -456,8 +456,6 @@ namespace LorroLin
             dgvJobs.TopLeftHeaderCell.Value = "序号";
             dgvJobs.TopLeftHeaderCell.Style.Font = new Font("微软雅黑", 8);
             dgvJobs.TopLeftHeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            this.dgvJobs.RowsAdded -= new DataGridViewRowsAddedEventHandler(dgvJobs_RowsAdded);
-            this.dgvJobs.RowsAdded += new DataGridViewRowsAddedEventHandler(dgvJobs_RowsAdded);
             dgvJobs.ReadOnly = true;
             lbJobs.Text = lcaption;
         }

@@ -650,18 +650,7 @@ namespace LorroLin
             dgvJobs.TopLeftHeaderCell.Value = "序号";
             dgvJobs.TopLeftHeaderCell.Style.Font = new Font("微软雅黑", 8F);
             dgvJobs.TopLeftHeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            // The constructor already attached these row-number handlers, so each is removed
-            // before it is attached again and only one stays attached.
-            if (dgvJobs.Name == "dgvSupplierAnalysis")
-            {
-                dgvJobs.RowsAdded -= new DataGridViewRowsAddedEventHandler(this.dgvJobs_RowsAdded);
-                dgvJobs.RowsAdded += new DataGridViewRowsAddedEventHandler(this.dgvJobs_RowsAdded); //触发事件
-            }
-            else
-            {
-                dgvInTimeRate.RowsAdded -= new DataGridViewRowsAddedEventHandler(this.dgvJob_RowsAdded);
-                dgvInTimeRate.RowsAdded += new DataGridViewRowsAddedEventHandler(this.dgvJob_RowsAdded);
-            }
+            // The row-number handlers are attached once, in the constructor.
             dgvJobs.ReadOnly = true;
         }
 

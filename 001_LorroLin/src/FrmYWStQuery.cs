@@ -690,11 +690,6 @@ namespace LorroLin
             dgvJobs.TopLeftHeaderCell.Value = "序号";
             dgvJobs.TopLeftHeaderCell.Style.Font = new Font("微软雅黑", 8);
             dgvJobs.TopLeftHeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleRight;
-            if (dgvJobs.Name == "sdgStTransAnalysis")
-            {
-                sdgStTransAnalysis.RowsAdded -= new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.sdgStTransAnalysis_RowsAdded);
-                sdgStTransAnalysis.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.sdgStTransAnalysis_RowsAdded);
-            }
             dgvJobs.ReadOnly = true;
         }
 
