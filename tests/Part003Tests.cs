@@ -1,6 +1,8 @@
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
 using UFIDA.U8.Setup.SetPatchInfoToSqlLite;
 using Xunit;
 
@@ -46,7 +48,8 @@ namespace Tests
             using (var conn = new SQLiteConnection("Data Source=" + db + ";Version=3;"))
             {
                 conn.Open();
-                using (var reader = new SQLiteCommand(sql, conn).ExecuteReader())
+                using (var cmd = new SQLiteCommand(sql, conn))
+                using (var reader = cmd.ExecuteReader())
                 {
                     var rows = new System.Collections.Generic.List<string>();
                     while (reader.Read())
@@ -54,6 +57,20 @@ namespace Tests
                     return rows.ToArray();
                 }
             }
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>How many of this process's open files are the patch database.</summary>
+        static int OpenHandles()
+        {
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                byte[] target = new byte[4096];
+                int length = readlink(fd, target, target.Length);
+                return length > 0 && Encoding.UTF8.GetString(target, 0, length).EndsWith("MyPatchFileInfo.db");
+            });
         }
 
         string[] Rows()
@@ -67,6 +84,7 @@ namespace Tests
         {
             Main("install", Patch);
             Main("install", Patch);
+            Assert.Equal(0, OpenHandles());
             Assert.Equal(new[]
             {
                 @"U8SOFT\Other.resources||0|0|0|1017|V125-SP2",

@@ -24,9 +24,9 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                 // The database file must exist before createTable. The table check and the CREATE
                 // statement both open connections on this path.
                 this.createNewDatabase();
-                // The returned connection is discarded. Every helper opens its own connection, so
+                // The returned connection is closed again. Every helper opens its own connection, so
                 // this call only proves the file can be opened.
-                connectToDatabase(m_mypathfilepath);
+                connectToDatabase(m_mypathfilepath).Close();
                 createTable();
                 string xmlnamepath = GetU8softroot() + @"\3rdPrograms\UFFileInformation";
                 string filepath = xmlnamepath + @"\" + m_pathnamespid + ".xml";
@@ -44,7 +44,7 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
             try
             {
                 this.createNewDatabase();
-                connectToDatabase(m_mypathfilepath);
+                connectToDatabase(m_mypathfilepath).Close();
                 createTable();
                 string xmlnamepath = GetU8softroot() + @"\3rdPrograms\UFFileInformation";
                 string filepath = xmlnamepath + @"\" + m_pathnamespid + ".xml";
@@ -65,7 +65,7 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
             try
             {
                 this.createNewDatabase();
-                connectToDatabase(m_mypathfilepath);
+                connectToDatabase(m_mypathfilepath).Close();
                 createTable();
                 string xmlnamepath = GetU8softroot() + @"\3rdPrograms\UFFileInformation";
                 string filepath = xmlnamepath + @"\" + m_pathnamespid + ".xml";
@@ -83,7 +83,7 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
             // Unlike the sibling entry points, this one has no try block. A missing manifest is
             // skipped quietly, but any other failure propagates to the caller.
             this.createNewDatabase();
-            connectToDatabase(m_mypathfilepath);
+            connectToDatabase(m_mypathfilepath).Close();
             createTable();
             string xmlnamepath = GetU8softroot() + @"\3rdPrograms\UFFileInformation";
             string filepath = xmlnamepath + @"\" + m_pathnamespid + ".xml";
@@ -187,8 +187,9 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                 // createTablePatchIncrease and createTablePatchInterfaceChange build the same
                 // columns under other table names. None of the fill methods write to those two
                 // tables.
-                SQLiteCommand cmd = new SQLiteCommand(strSql, connectToDatabase(m_mypathfilepath));
-                cmd.ExecuteNonQuery();
+                using (SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath))
+                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                    cmd.ExecuteNonQuery();
             }
         }
 
@@ -227,8 +228,9 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                 sbSql.AppendLine("cIsNotIntercept bit default 0) ");
 
                 string strSql = sbSql.ToString();
-                SQLiteCommand cmd = new SQLiteCommand(strSql, connectToDatabase(m_mypathfilepath));
-                cmd.ExecuteNonQuery();
+                using (SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath))
+                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                    cmd.ExecuteNonQuery();
             }
         }
 
@@ -267,8 +269,9 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                 sbSql.AppendLine("cIsNotIntercept bit default 0) ");
 
                 string strSql = sbSql.ToString();
-                SQLiteCommand cmd = new SQLiteCommand(strSql, connectToDatabase(m_mypathfilepath));
-                cmd.ExecuteNonQuery();
+                using (SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath))
+                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                    cmd.ExecuteNonQuery();
             }
         }
 
@@ -373,8 +376,8 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                     if (!IsTableFileExistLine(strCheckOne, m_mypathfilepath))
                     {
                         Console.WriteLine(strSql);
-                        SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                        cmd.ExecuteNonQuery();
+                        using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                            cmd.ExecuteNonQuery();
                     }
                 }
                 else
@@ -388,8 +391,8 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                         if (!IsTableFileExistLine(strCheckTwo, m_mypathfilepath))
                         {
                             Console.WriteLine(strSql);
-                            SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                     }
                     //COM
@@ -399,11 +402,12 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                         if (!IsTableFileExistLine(strCheckThree, m_mypathfilepath))
                         {
                             Console.WriteLine(strSql);
-                            SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                     }
                 }
+                sqlite_conn.Close();
             }
         }
 
@@ -498,15 +502,15 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                         if (!IsTableFileExistLine(strCheckTwo, m_mypathfilepath))
                         {
                             Console.WriteLine(strSql);
-                            SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                         else
                         {
                             string strupdate = "update InstallAllFileList set cIsNewAdd=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cPatchName='" + cPatchName + "'";
                             Console.WriteLine(strupdate);
-                            SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                     }
                 }
@@ -526,15 +530,15 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                             if (!IsTableFileExistLine(strCheckThree, m_mypathfilepath))
                             {
                                 Console.WriteLine(strSql);
-                                SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                             else
                             {
                                 string strupdate = "update InstallAllFileList set cIsNewAdd=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cProgName='" + cProgName + "' and cProgInterfaceClassID='" + cProgInterfaceClassID + "' and cPatchName='" + cPatchName + "'";
                                 Console.WriteLine(strupdate);
-                                SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                         }
                     }
@@ -549,19 +553,20 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                             if (!IsTableFileExistLine(strCheckFour, m_mypathfilepath))
                             {
                                 Console.WriteLine(strSql);
-                                SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                             else
                             {
                                 string strupdate = "update InstallAllFileList set cIsNewAdd=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cInterfaceName='" + cInterfaceName + "' and cProgInterfaceClassID='" + cProgInterfaceClassID + "' and cPatchName='" + cPatchName + "'";
                                 Console.WriteLine(strupdate);
-                                SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                         }
                     }
                 }
+                sqlite_conn.Close();
             }
         }
 
@@ -659,15 +664,15 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                             if (!IsTableFileExistLine(strCheckThree, m_mypathfilepath))
                             {
                                 Console.WriteLine(strSql);
-                                SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                             else
                             {
                                 string strupdate = "update InstallAllFileList set cIsInerfaceChange=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cProgName='" + cProgName + "' and cProgInterfaceClassID='" + cProgInterfaceClassID + "' and cPatchName='" + cPatchName + "'";
                                 Console.WriteLine(strupdate);
-                                SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                         }
                     }
@@ -682,19 +687,20 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                             if (!IsTableFileExistLine(strCheckFour, m_mypathfilepath))
                             {
                                 Console.WriteLine(strSql);
-                                SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                             else
                             {
                                 string strupdate = "update InstallAllFileList set cIsInerfaceChange=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cInterfaceName='" + cInterfaceName + "' and cProgInterfaceClassID='" + cProgInterfaceClassID + "' and cPatchName='" + cPatchName + "'";
                                 Console.WriteLine(strupdate);
-                                SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                                cmd.ExecuteNonQuery();
+                                using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                    cmd.ExecuteNonQuery();
                             }
                         }
                     }
                 }
+                sqlite_conn.Close();
             }
         }
 
@@ -713,8 +719,9 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                     // cPatchName attribute. If the table does not exist yet, nothing happens.
                     string strsql = "delete from InstallAllFileList where cPatchName='" + EscapeSql(SpidName) + "'";
                     Console.WriteLine(strsql);
-                    SQLiteCommand cmd = new SQLiteCommand(strsql, sqlite_conn);
-                    cmd.ExecuteNonQuery();
+                    using (SQLiteCommand cmd = new SQLiteCommand(strsql, sqlite_conn))
+                        cmd.ExecuteNonQuery();
+                    sqlite_conn.Close();
                 }
             }
             catch (System.Exception) { }
@@ -809,14 +816,14 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                     if (!IsTableFileExistLine(cSpecialSql, m_mypathfilepath) && IsTableFileExistLine(strmcheck, m_myNotIntercept))
                     {
                         Console.WriteLine(strSql);
-                        SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                        cmd.ExecuteNonQuery();
+                        using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                            cmd.ExecuteNonQuery();
                     }
                     else if (IsTableFileExistLine(strmcheck, m_myNotIntercept)) {
                         string strupdate = "update InstallAllFileList set cIsNotIntercept=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cPatchName='" + cPatchName + "'";
                         Console.WriteLine(strupdate);
-                        SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                        cmd.ExecuteNonQuery();
+                        using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                            cmd.ExecuteNonQuery();
                     }
                 }
                 else
@@ -831,15 +838,15 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                         if (!IsTableFileExistLine(strCheckTwo, m_mypathfilepath) && IsTableFileExistLine(strmcheck, m_myNotIntercept))
                         {
                             Console.WriteLine(strSql);
-                            SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                         else if (IsTableFileExistLine(strmcheck, m_myNotIntercept))
                         {
                             string strupdate = "update InstallAllFileList set cIsNotIntercept=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cProgName='" + cProgName + "' and cProgInterfaceClassID='" + cProgInterfaceClassID + "' and cPatchName='" + cPatchName + "'";
                             Console.WriteLine(strupdate);
-                            SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                     }
                     //COM
@@ -849,18 +856,19 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                         if (!IsTableFileExistLine(strCheckThree, m_mypathfilepath) && IsTableFileExistLine(strmcheck, m_myNotIntercept))
                         {
                             Console.WriteLine(strSql);
-                            SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strSql, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                         else if (IsTableFileExistLine(strmcheck, m_myNotIntercept))
                         {
                             string strupdate = "update InstallAllFileList set cIsNotIntercept=1 where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cInterfaceName='" + cInterfaceName + "' and cProgInterfaceClassID='" + cProgInterfaceClassID + "' and cPatchName='" + cPatchName + "'";
                             Console.WriteLine(strupdate);
-                            SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn);
-                            cmd.ExecuteNonQuery();
+                            using (SQLiteCommand cmd = new SQLiteCommand(strupdate, sqlite_conn))
+                                cmd.ExecuteNonQuery();
                         }
                     }
                 }
+                sqlite_conn.Close();
             }
         }
 
@@ -887,11 +895,11 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
         public bool IsTableExist(string tablename)
         {
             bool isTableExist = false;
-            SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath);
             // The table name is escaped because it is placed inside a quoted literal.
             string sql = "SELECT COUNT(*) AS COUNT FROM sqlite_master where type='table' and name='" + EscapeSql(tablename) + "'";
-            SQLiteCommand cmd = new SQLiteCommand(sql, sqlite_conn);
-            SQLiteDataReader reader = cmd.ExecuteReader();
+            using (SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath))
+            using (SQLiteCommand cmd = new SQLiteCommand(sql, sqlite_conn))
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
             while (reader.Read())
             {
                 // sqlite_master holds at most one table per name, so the count here is 0 or 1.
@@ -911,10 +919,10 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
         public bool IsTableFileExistLine(string m_sql, string m_mypathfilepath)
         {
             bool isTableExist = false;
-            SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath);
             string sql = m_sql;
-            SQLiteCommand cmd = new SQLiteCommand(sql, sqlite_conn);
-            SQLiteDataReader reader = cmd.ExecuteReader();
+            using (SQLiteConnection sqlite_conn = connectToDatabase(m_mypathfilepath))
+            using (SQLiteCommand cmd = new SQLiteCommand(sql, sqlite_conn))
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
             while (reader.Read())
             {
                 if (int.Parse(reader["COUNT"].ToString()) > 0)
