@@ -112,5 +112,16 @@ namespace Tests
             Main("/smartclient", Patch);
             Assert.Equal(@"U8SOFT\plain.dll||0|0|1|1017|V125-SP2", Rows().Single());
         }
+
+        [Fact]
+        public void SmartClientPassRecordsAFileThatAnotherPatchRecordedToo()
+        {
+            string manifests = Path.Combine(root, "3rdPrograms", "UFFileInformation");
+            File.WriteAllText(Path.Combine(manifests, "UFIDA-U8-V125-SP3-001.xml"),
+                File.ReadAllText(Path.Combine(manifests, Patch + ".xml")).Replace(Patch, "UFIDA-U8-V125-SP3-001"));
+            Main("install", Patch);
+            Main("/smartclient", "UFIDA-U8-V125-SP3-001");
+            Assert.Contains(@"U8SOFT\plain.dll||0|0|1|1017|V125-SP3", Rows());
+        }
     }
 }

@@ -812,7 +812,7 @@ namespace UFIDA.U8.Setup.SetPatchInfoToSqlLite
                 if (((cProgInterfaceClassID == "") && (cProgName == "")) || ((cProgInterfaceClassID == "") && (cInterfaceName == "")))
                 {
                     //特殊处理
-                    string cSpecialSql = "select COUNT(*) as COUNT from InstallAllFileList where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "'";
+                    string cSpecialSql = "select COUNT(*) as COUNT from InstallAllFileList where cPath='" + cPath + "' and Ctype='" + cType + "' and cDeployType='" + cDeployType + "' and cPatchName='" + cPatchName + "'";
                     if (!IsTableFileExistLine(cSpecialSql, m_mypathfilepath) && IsTableFileExistLine(strmcheck, m_myNotIntercept))
                     {
                         Console.WriteLine(strSql);
